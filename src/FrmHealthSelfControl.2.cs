@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Data.SqlClient;
-using Gp20AppCode.DataHandlerV2;
 using System.Globalization;
-using Gp20AppCode.Generics;
 using Stimulsoft.Report;
 
 namespace HealthMiniApp

@@ -6,13 +6,8 @@ using Telerik.WinControls.Data;
 using Stimulsoft.Report;
 using Gp20AppCode;
 using Gp20AppCode.Language;
-using Gp20AppCode.Database;
 using Gp20AppCode.TextBoxSetting;
 using System.Globalization;
-using Gp20AppCode.NumberUtilitys;
-using Gp20AppCode.WordUtilitys;
-using Gp20AppCode.ExcelUtilitys;
-using Gp20AppCode.PdfUtilitys;
 using DevComponents.DotNetBar.Controls;
 using Gp20AppCode.DateTimes;
 using HealthMiniApp.Properties;
@@ -151,9 +146,13 @@ namespace HealthMiniApp
                     {
                         SearchCmbMobileNumber();
                     }
-                    if (cmbSearch.Text == "کدملی")
+                    if (cmbSearch.Text == "کد ملی")
                     {
                         SearchCmbNationalCode();
+                    }
+                    if (cmbSearch.Text == "نام واحد صنفی")
+                    {
+                        SearchTradeUnionName();
                     }
                 }
             }

@@ -9,18 +9,13 @@ using System.Data.SqlClient;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using HealthMiniApp.ClassFolder;
-using HealthMiniApp.ClassFolder.CryptographyClass;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.UI.Export;
 using Telerik.WinControls.Primitives;
 using System.Globalization;
 using Stimulsoft.Report;
-using ArabicPersianKB;
 using Gp20AppCode.DateTimes;
-using CLsMessageBox;
 using System.Diagnostics;
 using static System.Net.Mime.MediaTypeNames;
-using Stimulsoft.Base.Localization;
 
 namespace HealthMiniApp
 {
@@ -303,8 +298,8 @@ namespace HealthMiniApp
         public void FilterGridWithTypeWord()
         {
             adp = new SqlDataAdapter("select * from SelfControl", con);
-            // Fill adds to whatever rows dt already holds. ShowAll clears dt first; this method
-            // does not.
+            // Fill adds to whatever rows dt already holds, so dt is cleared first, as ShowAll does.
+            dt.Clear();
             adp.Fill(dt);
             DgvSelfControl.DataSource = dt;
             // Every FullName becomes an auto-complete suggestion, one entry per row, repeats

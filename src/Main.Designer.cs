@@ -730,6 +730,7 @@ namespace HealthMiniApp
             HideRibbonControlButton();
             lblVer.Text = Gp20AppCode.VersionInfo.VersionInfo.Version();
             DateTimeNow();
+            SetChangeMode(Properties.Settings.Default.DarkMode);
         }
 
         private void BtnRegister_Click(object sender, EventArgs e)
