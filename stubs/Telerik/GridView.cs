@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
@@ -190,6 +191,7 @@ namespace Telerik.WinControls.UI
             grid.CurrentCellChanged += (s, e) => { if (!building && grid.CurrentCell != null) current = grid.CurrentCell.RowIndex; };
             grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(new MouseEventArgs(e.Button, e.Clicks, e.X + grid.Left, e.Y + grid.Top, e.Delta));
             grid.Paint += (s, e) => LayoutFilters();
+            grid.SizeChanged += (s, e) => { try { FitRows(-1); } catch (InvalidOperationException) { } };
         }
 
         public string ThemeName { get; set; }
@@ -277,7 +279,6 @@ namespace Telerik.WinControls.UI
                 foreach (var k in known)
                     if (k.Key is DataRow dr && dr.RowState != DataRowState.Detached && dr.RowState != DataRowState.Deleted && !all.ContainsKey(dr)) all[dr] = k.Value;
                 known = all;
-                int top = grid.FirstDisplayedScrollingRowIndex;
                 grid.Rows.Clear();
                 if (grid.Columns.Count > 0)
                 {
@@ -293,7 +294,6 @@ namespace Telerik.WinControls.UI
                 }
                 current = keep == null ? -1 : rows.IndexOf(keep);
                 if (current < 0 && rows.Count > 0) current = 0;
-                if (top >= 0 && top < grid.Rows.Count) grid.FirstDisplayedScrollingRowIndex = top;
                 ShowCurrent();
                 for (int i = 0; i < rows.Count; i++)
                 {
@@ -379,10 +379,35 @@ namespace Telerik.WinControls.UI
                 {
                     bool was = building;
                     building = true;
-                    try { grid.CurrentCell = grid[d.Index, current]; } catch (InvalidOperationException) { } finally { building = was; }
+                    try
+                    {
+                        grid.CurrentCell = grid[d.Index, current];
+                        FitRows(current);
+                    }
+                    catch (InvalidOperationException) { }
+                    finally { building = was; }
                     return;
                 }
         }
+
+        // Keeps the row in view without leaving the view half empty (Mono scrolls a current row to the top).
+        void FitRows(int row)
+        {
+            if (grid.Rows.Count == 0 || grid.RowTemplate.Height <= 0) return;
+            int fit = Math.Max(1, (grid.ClientSize.Height - grid.ColumnHeadersHeight - SystemInformation.HorizontalScrollBarHeight) / grid.RowTemplate.Height);
+            int top = Math.Max(grid.FirstDisplayedScrollingRowIndex, 0);
+            if (row >= 0) top = Math.Min(Math.Max(top, row - fit + 1), row);
+            top = Math.Max(0, Math.Min(top, grid.Rows.Count - fit));
+            if (top != grid.FirstDisplayedScrollingRowIndex) grid.FirstDisplayedScrollingRowIndex = top;
+            if (monoScroll == null) return;
+            // Mono keeps its own scroll position and ignores FirstDisplayedScrollingRowIndex.
+            int y = 0;
+            for (int i = 0; i < top; i++) y += grid.Rows[i].Height;
+            monoScroll.Invoke(grid, new object[] { grid, new ScrollEventArgs(ScrollEventType.ThumbPosition, y) });
+            if (scrollBar?.GetValue(grid) is ScrollBar bar) bar.Value = Math.Max(bar.Minimum, Math.Min(y, bar.Maximum - bar.LargeChange + 1));
+        }
+        static readonly MethodInfo monoScroll = typeof(DataGridView).GetMethod("OnVScrollBarScroll", BindingFlags.NonPublic | BindingFlags.Instance);
+        static readonly PropertyInfo scrollBar = typeof(DataGridView).GetProperty("VerticalScrollBar", BindingFlags.NonPublic | BindingFlags.Instance);
 
         internal void MakeCurrent(GridViewRowInfo r)
         {
