@@ -370,8 +370,9 @@ namespace HealthMiniApp
                     if (mskStartDate.MaskCompleted == true)
                     {
                         // In installment mode the first installment always equals the start date.
-                        // The later dates are counted from it.
+                        // The later dates are counted from it; the end date is a year later, as in cash.
                         mskDateOne.Text = mskStartDate.Text;
+                        mskEndDate.Text = (Convert.ToInt32(mskStartDate.Text.Substring(0, 4)) + 1).ToString("0000") + mskStartDate.Text.Substring(4);
                         PersianCalendar pc = new PersianCalendar();
                         DateTime dt = pc.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)), Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
                         if (cmbNumberInstallments.SelectedIndex == 0)

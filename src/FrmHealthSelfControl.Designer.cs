@@ -1049,12 +1049,12 @@ namespace HealthMiniApp
 						// 
 						cmbSearch.DropDownStyle = RadDropDownStyle.DropDownList;
 						cmbSearch.Items.AddRange(new string[] { "نام و نام خانوادگی", "شماره موبایل", "کد ملی", "نام واحد صنفی" });
-						cmbSearch.MinSize = new Size(130, 0);
+						cmbSearch.MinSize = new Size(120, 0);
 						cmbSearch.Name = "cmbSearch";
 						// 
 						// txtSearch
 						// 
-						txtSearch.MinSize = new Size(130, 0);
+						txtSearch.MinSize = new Size(100, 0);
 						txtSearch.Name = "txtSearch";
 						// 
 						// BtnSearch
@@ -1072,7 +1072,7 @@ namespace HealthMiniApp
 						// 
 						CmbListSearch.DropDownStyle = RadDropDownStyle.DropDownList;
 						CmbListSearch.Items.AddRange(new string[] { "نقدی", "قسطی" });
-						CmbListSearch.MinSize = new Size(80, 0);
+						CmbListSearch.MinSize = new Size(70, 0);
 						CmbListSearch.Name = "CmbListSearch";
 						// 
 						// BtnSearchList
@@ -1090,7 +1090,7 @@ namespace HealthMiniApp
 						// 
 						CmbStatussSerach.DropDownStyle = RadDropDownStyle.DropDownList;
 						CmbStatussSerach.Items.AddRange(new string[] { "فعال", "غیرفعال" });
-						CmbStatussSerach.MinSize = new Size(80, 0);
+						CmbStatussSerach.MinSize = new Size(70, 0);
 						CmbStatussSerach.Name = "CmbStatussSerach";
 						// 
 						// BtnStatussSearch
@@ -1308,6 +1308,7 @@ namespace HealthMiniApp
 						// 
 						// cmbStatus
 						// 
+						cmbStatus.DropDownStyle = RadDropDownStyle.DropDownList;
 						cmbStatus.Items.AddRange(new string[] { "فعال", "غیرفعال" });
 						cmbStatus.Location = new Point(212, 134);
 						cmbStatus.Name = "cmbStatus";
@@ -1327,6 +1328,7 @@ namespace HealthMiniApp
 						mskStartDate.Location = new Point(46, 6);
 						mskStartDate.Mask = "0000/00/00";
 						mskStartDate.Name = "mskStartDate";
+						mskStartDate.RightToLeft = RightToLeft.No;
 						mskStartDate.Size = new Size(78, 20);
 						mskStartDate.TabIndex = 13;
 						mskStartDate.TextChanged += mskStartDate_TextChanged;
@@ -1353,6 +1355,7 @@ namespace HealthMiniApp
 						mskEndDate.Location = new Point(46, 38);
 						mskEndDate.Mask = "0000/00/00";
 						mskEndDate.Name = "mskEndDate";
+						mskEndDate.RightToLeft = RightToLeft.No;
 						mskEndDate.Size = new Size(78, 20);
 						mskEndDate.TabIndex = 15;
 						mskEndDate.TextChanged += mskEndDate_TextChanged;
@@ -1497,6 +1500,7 @@ namespace HealthMiniApp
 						mskDateOne.Location = new Point(80, 70);
 						mskDateOne.Mask = "0000/00/00";
 						mskDateOne.Name = "mskDateOne";
+						mskDateOne.RightToLeft = RightToLeft.No;
 						mskDateOne.Size = new Size(78, 20);
 						mskDateOne.TabIndex = 24;
 						mskDateOne.TextChanged += mskDateOne_TextChanged;
@@ -1523,6 +1527,7 @@ namespace HealthMiniApp
 						mskDateTwo.Location = new Point(80, 102);
 						mskDateTwo.Mask = "0000/00/00";
 						mskDateTwo.Name = "mskDateTwo";
+						mskDateTwo.RightToLeft = RightToLeft.No;
 						mskDateTwo.Size = new Size(78, 20);
 						mskDateTwo.TabIndex = 26;
 						// 
@@ -1548,6 +1553,7 @@ namespace HealthMiniApp
 						mskDateThree.Location = new Point(80, 134);
 						mskDateThree.Mask = "0000/00/00";
 						mskDateThree.Name = "mskDateThree";
+						mskDateThree.RightToLeft = RightToLeft.No;
 						mskDateThree.Size = new Size(78, 20);
 						mskDateThree.TabIndex = 28;
 						// 
@@ -1573,6 +1579,7 @@ namespace HealthMiniApp
 						mskDateFour.Location = new Point(80, 166);
 						mskDateFour.Mask = "0000/00/00";
 						mskDateFour.Name = "mskDateFour";
+						mskDateFour.RightToLeft = RightToLeft.No;
 						mskDateFour.Size = new Size(78, 20);
 						mskDateFour.TabIndex = 30;
 						// 
@@ -1911,6 +1918,7 @@ namespace HealthMiniApp
 						mskDateOneSearch.Location = new Point(108, 4);
 						mskDateOneSearch.Mask = "0000/00/00";
 						mskDateOneSearch.Name = "mskDateOneSearch";
+						mskDateOneSearch.RightToLeft = RightToLeft.No;
 						mskDateOneSearch.Size = new Size(78, 20);
 						mskDateOneSearch.TabIndex = 47;
 						// 
@@ -1936,6 +1944,7 @@ namespace HealthMiniApp
 						mskDateTwoSearch.Location = new Point(108, 30);
 						mskDateTwoSearch.Mask = "0000/00/00";
 						mskDateTwoSearch.Name = "mskDateTwoSearch";
+						mskDateTwoSearch.RightToLeft = RightToLeft.No;
 						mskDateTwoSearch.Size = new Size(78, 20);
 						mskDateTwoSearch.TabIndex = 49;
 						// 
@@ -1968,31 +1977,30 @@ namespace HealthMiniApp
 						groupPanel4.Controls.Add(mskDateTwoSearchType);
 						groupPanel4.Controls.Add(BtnDateTwoSearchType);
 						groupPanel4.Controls.Add(BtnSearchTypeTradeUnion);
-						groupPanel4.Location = new Point(138, 2);
+						groupPanel4.Location = new Point(128, 2);
 						groupPanel4.Name = "groupPanel4";
-						groupPanel4.Size = new Size(356, 78);
+						groupPanel4.Size = new Size(366, 78);
 						groupPanel4.TabIndex = 52;
 						groupPanel4.Text = "جستجو با نوع صنف و تاریخ شروع";
 						// 
 						// radLabel1
 						// 
 						radLabel1.AutoSize = false;
-						radLabel1.Location = new Point(292, 5);
+						radLabel1.Location = new Point(302, 5);
 						radLabel1.Name = "radLabel1";
 						radLabel1.Size = new Size(56, 20);
 						radLabel1.Text = "نوع صنف";
 						// 
 						// txtSearchTypeTradeUnion
 						// 
-						txtSearchTypeTradeUnion.Location = new Point(88, 4);
+						txtSearchTypeTradeUnion.Location = new Point(98, 4);
 						txtSearchTypeTradeUnion.Name = "txtSearchTypeTradeUnion";
-						txtSearchTypeTradeUnion.ReadOnly = true;
 						txtSearchTypeTradeUnion.Size = new Size(202, 20);
 						txtSearchTypeTradeUnion.TabIndex = 53;
 						// 
 						// BtnSelectTypeTradeUnion
 						// 
-						BtnSelectTypeTradeUnion.Location = new Point(58, 3);
+						BtnSelectTypeTradeUnion.Location = new Point(68, 3);
 						BtnSelectTypeTradeUnion.Name = "BtnSelectTypeTradeUnion";
 						BtnSelectTypeTradeUnion.Size = new Size(28, 22);
 						BtnSelectTypeTradeUnion.TabIndex = 54;
@@ -2002,22 +2010,23 @@ namespace HealthMiniApp
 						// radLabel26
 						// 
 						radLabel26.AutoSize = false;
-						radLabel26.Location = new Point(292, 31);
+						radLabel26.Location = new Point(302, 31);
 						radLabel26.Name = "radLabel26";
 						radLabel26.Size = new Size(56, 20);
 						radLabel26.Text = "از / تا";
 						// 
 						// mskDateOneSearchType
 						// 
-						mskDateOneSearchType.Location = new Point(212, 30);
+						mskDateOneSearchType.Location = new Point(222, 30);
 						mskDateOneSearchType.Mask = "0000/00/00";
 						mskDateOneSearchType.Name = "mskDateOneSearchType";
+						mskDateOneSearchType.RightToLeft = RightToLeft.No;
 						mskDateOneSearchType.Size = new Size(78, 20);
 						mskDateOneSearchType.TabIndex = 55;
 						// 
 						// BtnDateOneSearchType
 						// 
-						BtnDateOneSearchType.Location = new Point(168, 29);
+						BtnDateOneSearchType.Location = new Point(178, 29);
 						BtnDateOneSearchType.Name = "BtnDateOneSearchType";
 						BtnDateOneSearchType.Size = new Size(42, 22);
 						BtnDateOneSearchType.TabIndex = 56;
@@ -2026,15 +2035,16 @@ namespace HealthMiniApp
 						// 
 						// mskDateTwoSearchType
 						// 
-						mskDateTwoSearchType.Location = new Point(88, 30);
+						mskDateTwoSearchType.Location = new Point(98, 30);
 						mskDateTwoSearchType.Mask = "0000/00/00";
 						mskDateTwoSearchType.Name = "mskDateTwoSearchType";
+						mskDateTwoSearchType.RightToLeft = RightToLeft.No;
 						mskDateTwoSearchType.Size = new Size(78, 20);
 						mskDateTwoSearchType.TabIndex = 57;
 						// 
 						// BtnDateTwoSearchType
 						// 
-						BtnDateTwoSearchType.Location = new Point(44, 29);
+						BtnDateTwoSearchType.Location = new Point(54, 29);
 						BtnDateTwoSearchType.Name = "BtnDateTwoSearchType";
 						BtnDateTwoSearchType.Size = new Size(42, 22);
 						BtnDateTwoSearchType.TabIndex = 58;
@@ -2045,7 +2055,7 @@ namespace HealthMiniApp
 						// 
 						BtnSearchTypeTradeUnion.Location = new Point(2, 3);
 						BtnSearchTypeTradeUnion.Name = "BtnSearchTypeTradeUnion";
-						BtnSearchTypeTradeUnion.Size = new Size(40, 49);
+						BtnSearchTypeTradeUnion.Size = new Size(50, 49);
 						BtnSearchTypeTradeUnion.TabIndex = 59;
 						BtnSearchTypeTradeUnion.Text = "جستجو";
 						BtnSearchTypeTradeUnion.Click += BtnSearchTypeTradeUnion_Click;
@@ -2056,16 +2066,16 @@ namespace HealthMiniApp
 						groupPanel3.Controls.Add(BtnFiltering);
 						groupPanel3.Location = new Point(4, 2);
 						groupPanel3.Name = "groupPanel3";
-						groupPanel3.Size = new Size(130, 78);
+						groupPanel3.Size = new Size(120, 78);
 						groupPanel3.TabIndex = 60;
 						groupPanel3.Text = "فیلترینگ جدول";
 						// 
 						// radLabel3
 						// 
 						radLabel3.AutoSize = false;
-						radLabel3.Location = new Point(70, 17);
+						radLabel3.Location = new Point(68, 17);
 						radLabel3.Name = "radLabel3";
-						radLabel3.Size = new Size(52, 20);
+						radLabel3.Size = new Size(46, 20);
 						radLabel3.Text = "فیلتر";
 						// 
 						// BtnFiltering
@@ -2232,18 +2242,31 @@ namespace HealthMiniApp
 						Shown += FrmHealthSelfControl_Shown;
 						KeyDown += FrmHealthSelfControl_KeyDown;
 						groupPanel11.ResumeLayout(false);
+						groupPanel11.PerformLayout();
 						groupPanel3.ResumeLayout(false);
+						groupPanel3.PerformLayout();
 						groupPanel4.ResumeLayout(false);
+						groupPanel4.PerformLayout();
 						groupPanel9.ResumeLayout(false);
+						groupPanel9.PerformLayout();
 						groupPanel10.ResumeLayout(false);
+						groupPanel10.PerformLayout();
 						groupPanel1.ResumeLayout(false);
+						groupPanel1.PerformLayout();
 						groupPanel2.ResumeLayout(false);
+						groupPanel2.PerformLayout();
 						groupPanel7.ResumeLayout(false);
+						groupPanel7.PerformLayout();
 						gp_amar.ResumeLayout(false);
+						gp_amar.PerformLayout();
 						gp_date_time.ResumeLayout(false);
+						gp_date_time.PerformLayout();
 						groupPanel8.ResumeLayout(false);
+						groupPanel8.PerformLayout();
 						groupPanel6.ResumeLayout(false);
+						groupPanel6.PerformLayout();
 						groupPanel5.ResumeLayout(false);
+						groupPanel5.PerformLayout();
 						panelEx1.ResumeLayout(false);
 						((System.ComponentModel.ISupportInitialize)radCommandBar1).EndInit();
 						((System.ComponentModel.ISupportInitialize)DgvSelfControl).EndInit();

@@ -224,6 +224,7 @@ namespace HealthMiniApp
 
         /// <summary>The panel colours that Main's BG...() switches know.</summary>
         static readonly string[] Colors = { "پیش فرض", "سبز", "قرمز", "زرد", "نارنجی", "بنفش" };
+
         private Telerik.WinControls.UI.RadLabel radLabel1;
         private Telerik.WinControls.UI.RadDropDownList cmbTheme;
         private Telerik.WinControls.UI.RadLabel radLabel2;

@@ -67,7 +67,8 @@ namespace HealthMiniApp.Tests
 
         static void WithForm(Action<FrmHealthSelfControl> test)
         {
-            FrmHealthSelfControl form = Ui.Open(new FrmHealthSelfControl());
+            FrmHealthSelfControl form = null;
+            Ui.Answering(() => form = Ui.Open(new FrmHealthSelfControl())); // its one-time conversion message
             try
             {
                 test(form);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -22,29 +23,33 @@ namespace HealthMiniApp.Tests
             return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
         }
 
-        readonly FrmHealthSelfControl form;
+        static readonly string Template = Path.Combine(Application.StartupPath, "Report", "RptHealthSelfControl.mrt");
+        readonly bool copied;
+        FrmHealthSelfControl form;
 
         // Four contracts the grid shows in this order, coloured none (W), grey (G), yellow (Y) and red (R).
         public PrintTests()
         {
             // The form reads the template from Application.StartupPath\Report: under the test runner that is
-            // the runner's folder, so the built template is put there (as MainTests puts Key.lic there).
-            string template = Path.Combine(Application.StartupPath, "Report", "RptHealthSelfControl.mrt");
-            Directory.CreateDirectory(Path.GetDirectoryName(template));
-            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(FrmHealthSelfControl).Assembly.Location), "Report", "RptHealthSelfControl.mrt"), template, true);
+            // the runner's folder, so the built template is put there for the test (as MainTests puts Key.lic).
+            copied = !File.Exists(Template);
+            Directory.CreateDirectory(Path.GetDirectoryName(Template));
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(FrmHealthSelfControl).Assembly.Location), "Report", "RptHealthSelfControl.mrt"), Template, true);
 
             Db.Reset();
             Db.AddContract("401", "علی رضایی", endDate: Day(365));
             Db.AddContract("402", "مریم احمدی", endDate: Day(365), statuss: "غیرفعال");
             Db.AddContract("403", "حسن کریمی", endDate: Day(10));
             Db.AddContract("404", "زهرا نوری", endDate: Day(365), paymentMethod: "قسطی", numberInstallments: "2", numberInstallmentsPaid: "0", dateOne: Day(-5), dateTwo: Day(85), dateThree: "0000/00/00", dateFour: "0000/00/00");
-            form = Ui.Open(new FrmHealthSelfControl());
+            Ui.Answering(() => form = Ui.Open(new FrmHealthSelfControl())); // its one-time conversion message
         }
 
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Close();
+            if (copied)
+                File.Delete(Template);
         }
 
         void Tick(params string[] codes)
@@ -56,10 +61,10 @@ namespace HealthMiniApp.Tests
         }
 
         // "code:letter" -> the contract's report line: its stored values, then the colour letter.
-        static string[] Lines(params string[] rows)
+        static string Lines(params string[] rows)
         {
-            return rows.Select(r => string.Join("\t", Db.Table("select " + Fields + " from SelfControl where TrackingCode = @c", "@c", r.Split(':')[0])
-                .Rows[0].ItemArray.Select(v => v.ToString()).Concat(new[] { r.Split(':')[1] }))).ToArray();
+            return string.Join("\n", rows.Select(r => string.Join("\t", Db.Table("select " + Fields + " from SelfControl where TrackingCode = @c", "@c", r.Split(':')[0])
+                .Rows[0].ItemArray.Select(v => v.ToString()).Concat(new[] { r.Split(':')[1] }))));
         }
 
         [Fact]
@@ -71,7 +76,8 @@ namespace HealthMiniApp.Tests
             Assert.NotNull(preview);
             Assert.Equal(Title, preview.Text);
             DataGridView grid = preview.Controls.OfType<DataGridView>().Single();
-            Assert.Equal(Lines("401:W", "403:Y", "404:R"), grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("\t", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value?.ToString() ?? ""))));
+            Assert.Equal(new[] { Color.Empty, Color.Yellow, Color.IndianRed }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor));
+            Assert.Equal(Lines("401:W", "403:Y", "404:R"), string.Join("\n", grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("\t", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value?.ToString() ?? "")))));
         }
 
         [Theory]
@@ -87,7 +93,7 @@ namespace HealthMiniApp.Tests
                 Assert.Single(Ui.Answering(() => Ui.Click(form, button), f => FileDialogs.Pick(f, file)));
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(Title, lines[0]);
-                Assert.Equal(Lines("402:G", "404:R"), lines.Skip(2));
+                Assert.Equal(Lines("402:G", "404:R"), string.Join("\n", lines.Skip(2)));
             }
             finally
             {
