@@ -71,7 +71,8 @@ namespace Telerik.WinControls.UI
                 Checked = on;
             }
         }
-        protected override void OnClick(EventArgs e) { IsChecked = true; base.OnClick(e); }
+        // Mono's RadioButton.OnClick flips Checked when AutoCheck is off; with it on, a checked button stays checked.
+        protected override void OnClick(EventArgs e) { IsChecked = true; AutoCheck = true; try { base.OnClick(e); } finally { AutoCheck = false; } }
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);

@@ -183,6 +183,8 @@ namespace Telerik.WinControls.UI
             {
                 if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
+            // Mono ticks a check box cell without marking it dirty, so the tick is stored when the click ends.
+            grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && grid[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell) grid.EndEdit(); };
             grid.CellValueChanged += (s, e) =>
             {
                 if (!building && e.RowIndex >= 0 && e.RowIndex < rows.Count && e.ColumnIndex < Columns.Count)
