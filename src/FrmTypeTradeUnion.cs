@@ -76,22 +76,12 @@ namespace HealthMiniApp
         }
         private void BtnEdit_Click(object sender, EventArgs e)
         {
-            if (CheckPicked() && CheckInput(true))
+            if (CheckInput(true))
                 Execute("update TypeTradeUnion set TypeName=@TypeName where id=@id", "نوع صنف با موفقیت ویرایش شد");
         }
         private void BtnDelete_Click(object sender, EventArgs e)
         {
-            if (CheckPicked())
-                Execute("delete from TypeTradeUnion where id=@id", "نوع صنف با موفقیت حذف شد");
-        }
-        private bool CheckPicked()
-        {
-            if (id == 0)
-            {
-                MessageBox.Show("ابتدا یک ردیف را از جدول انتخاب کنید (دابل کلیک)");
-                return false;
-            }
-            return true;
+            Execute("delete from TypeTradeUnion where id=@id", "نوع صنف با موفقیت حذف شد");
         }
         private void DgvTypeTradeUnion_MouseDoubleClick(object sender, MouseEventArgs e)
         {

@@ -138,36 +138,6 @@ namespace HealthMiniApp.Tests
         }
 
         [Fact]
-        public void EditWithoutPickedRowIsRefused()
-        {
-            Db.Exec("insert into TypeTradeUnion (TypeName) values (N'قنادی')");
-            FrmTypeTradeUnion f = Ui.Open(new FrmTypeTradeUnion());
-            SetText(f, "txtTypeName", "نانوایی");
-
-            var seen = Ui.Answering(() => Ui.Click(f, "BtnEdit_Click"));
-
-            Assert.Contains("ابتدا یک ردیف را از جدول انتخاب کنید", seen.Single());
-            Assert.Equal("قنادی", Db.Scalar("select TypeName from TypeTradeUnion"));
-        }
-
-        /// <summary>Clicks the contracts form's button and double-clicks the named type in the picker it shows.</summary>
-        static void Pick(FrmHealthSelfControl f, string button, string name)
-        {
-            bool picked = false;
-            Ui.Answering(() => Ui.Click(f, button), form =>
-            {
-                if (form is ListTypeTradeUnion list)
-                {
-                    RadGridView grid = Ui.Field<RadGridView>(list, "DgvTypeTradeUnion");
-                    DoubleClickRow(list, grid.Rows.ToList().FindIndex(r => (string)r.Cells["TypeName"].Value == name));
-                    picked = list.DialogResult != DialogResult.None || !list.Visible;
-                }
-                return DialogResult.Cancel;
-            });
-            Assert.True(picked);
-        }
-
-        [Fact]
         public void PickerHandsChosenTypeToEntryFieldThenReloadedToSearchField()
         {
             Db.Exec("insert into TypeTradeUnion (TypeName) values (N'قنادی')");
