@@ -137,6 +137,23 @@ namespace HealthMiniApp.Tests
             Assert.Equal(0, TypeCount());
         }
 
+        /// <summary>Clicks the contracts form's button and double-clicks the named type in the picker it shows.</summary>
+        static void Pick(FrmHealthSelfControl f, string button, string name)
+        {
+            bool picked = false;
+            Ui.Answering(() => Ui.Click(f, button), form =>
+            {
+                if (form is ListTypeTradeUnion list)
+                {
+                    RadGridView grid = Ui.Field<RadGridView>(list, "DgvTypeTradeUnion");
+                    DoubleClickRow(list, grid.Rows.ToList().FindIndex(r => (string)r.Cells["TypeName"].Value == name));
+                    picked = list.DialogResult != DialogResult.None || !list.Visible;
+                }
+                return DialogResult.Cancel;
+            });
+            Assert.True(picked);
+        }
+
         [Fact]
         public void PickerHandsChosenTypeToEntryFieldThenReloadedToSearchField()
         {
