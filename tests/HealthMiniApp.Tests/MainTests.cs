@@ -11,7 +11,7 @@ using Xunit;
 
 namespace HealthMiniApp.Tests
 {
-    /// <summary>Jobs M1, M2, M3 and M9: the main window and the licence.</summary>
+    /// <summary>Jobs M1, M2, M3, M9 and M11: the main window, the licence and the links.</summary>
     public class MainTests : IDisposable
     {
         static readonly string KeyFile = Path.Combine(Application.StartupPath, "Key.lic");
@@ -135,6 +135,41 @@ namespace HealthMiniApp.Tests
             Ui.Click(again, "BtnDarkMode_Click");
             Assert.Equal(eStyle.Office2007Blue, Ui.Field<StyleManager>(again, "styleManager1").ManagerStyle);
             Assert.Equal("LightMode", Settings.Default.DarkMode);
+        }
+
+        [Fact]
+        public void LinksHandTheirAddressToTheSystem()
+        {
+            // Mono 6.8 runs an address as a program found on PATH (its xdg-open fallback never runs),
+            // so each address gets a program here that records how it was started.
+            string dir = Path.Combine(Path.GetTempPath(), "web" + Guid.NewGuid().ToString("N"));
+            string log = Path.Combine(dir, "opened.txt");
+            string[] addresses = { "http://www.vendor.example", "https://zarinp.al/PAYMENT_ID", "http://company.vendor.example/index.html" };
+            foreach (string address in addresses)
+            {
+                string program = dir + "/" + address;
+                Directory.CreateDirectory(Path.GetDirectoryName(program));
+                File.WriteAllText(program, "#!/bin/sh\necho \"$0\" >> " + log + "\n");
+                System.Diagnostics.Process.Start("chmod", "+x " + program).WaitForExit();
+            }
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try
+            {
+                Main main = Ui.Open(new Main());
+                foreach (string handler in new[] { "BtnHelp_Click", "BtnPayment_Click", "BtnCompanyLink_Click" })
+                {
+                    int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+                    Ui.Click(main, handler);
+                    for (int i = 0; i < 100 && (File.Exists(log) ? File.ReadAllLines(log).Length : 0) == before; i++)
+                        System.Threading.Thread.Sleep(50);
+                }
+                Assert.Equal(addresses, File.ReadAllLines(log).Select(l => l.Substring(dir.Length + 1)));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
     }
 }
