@@ -129,7 +129,6 @@ namespace HealthMiniApp.Tests
             Assert.Equal(eStyle.Office2007Black, Ui.Field<StyleManager>(main, "styleManager1").ManagerStyle);
             Assert.Equal("DarkMode", Settings.Default.DarkMode);
             main.Close();
-            Settings.Default.Reload();
 
             Main again = Ui.Open(new Main());
             Assert.Equal(eStyle.Office2007Black, Ui.Field<StyleManager>(again, "styleManager1").ManagerStyle);
