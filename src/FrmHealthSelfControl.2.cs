@@ -210,7 +210,12 @@ namespace HealthMiniApp
                 ClearAll();
                 ShowAll();
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                // The connection is closed and the error handed on to the caller, which shows it.
+                con.Close();
+                throw;
+            }
         }
 
         /// <summary>
@@ -257,7 +262,11 @@ namespace HealthMiniApp
                 MessageBox.Show("ویرایش انجام شد");
                 ShowAll();
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                con.Close();
+                throw;
+            }
         }
 
         /// <summary>
@@ -304,6 +313,7 @@ namespace HealthMiniApp
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("هیچ آیتمی برای حذف انتخاب نشده است");
             }
         }

@@ -272,6 +272,7 @@ namespace HealthMiniApp
             }
             catch (Exception ex)
             {
+                con.Close();
             }
         }
         private void FrmHealthSelfControl_Load(object sender, EventArgs e)
@@ -358,7 +359,8 @@ namespace HealthMiniApp
             }
             catch (Exception ex)
             {
-                
+                con.Close();
+                MessageBox.Show("خطا در اجرای عملیات: " + ex.Message);
             }
                                                                              
 
@@ -385,6 +387,8 @@ namespace HealthMiniApp
             }
             catch (Exception ex)
             {
+                con.Close();
+                MessageBox.Show("خطا در اجرای عملیات: " + ex.Message);
             }
             ShowAll();
 
@@ -461,11 +465,13 @@ namespace HealthMiniApp
             if (BtnFiltering.Value == Enabled)
             {
                 DgvSelfControl.EnableFiltering = true;
+                DgvSelfControl.MouseDoubleClick -= new MouseEventHandler(DgvSelfControl_MouseDoubleClick);
                 DgvSelfControl.MouseDoubleClick += new MouseEventHandler(DgvSelfControl_MouseDoubleClick);
             }
             else
             {
                 DgvSelfControl.EnableFiltering = false;
+                DgvSelfControl.MouseDoubleClick -= new MouseEventHandler(DgvSelfControl_MouseDoubleClick);
                 DgvSelfControl.MouseDoubleClick += new MouseEventHandler(DgvSelfControl_MouseDoubleClick);
             }
         }
@@ -569,15 +575,9 @@ namespace HealthMiniApp
             // handler without changing the schedule.
             try
             {
-                PersianCalendar pc = new PersianCalendar();
-                DateTime Dt1 = DateTime.Parse(mskStartDate.Text);
-                DateTime Dt2 = DateTime.Parse(lblShamsiDate.Text);
-                // Dt1 and Dt2 are parsed as ordinary dates, so their year, month and day fields
-                // still hold the Shamsi numbers as typed. Passing those numbers to PersianCalendar
-                // reads them as Persian calendar parts. This relies on DateTime.Parse, under the
-                // current culture, reading the text as year/month/day.
-                DateTime Dt3 = pc.ToDateTime(Dt1.Year, Dt1.Month, Dt1.Day, Dt1.Hour, Dt1.Minute, Dt1.Second, Dt1.Millisecond);
-                DateTime d4 = pc.ToDateTime(Dt2.Year, Dt2.Month, Dt2.Day, Dt2.Hour, Dt2.Minute, Dt2.Second, Dt2.Millisecond);
+                // Both texts are read as Persian year/month/day, so any day of a Persian month is accepted.
+                DateTime Dt3 = GetMiladi(mskStartDate.Text);
+                DateTime d4 = GetMiladi(lblShamsiDate.Text);
                 // This is true only when the start date equals today's Shamsi date shown in
                 // lblShamsiDate, so DateTimeNow must have filled that label first. In that case
                 // the schedule counts from the current moment instead of from mskDateOne.

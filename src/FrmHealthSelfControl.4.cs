@@ -50,11 +50,13 @@ namespace HealthMiniApp
                         }
                     }
                     // Runs whether or not validation passed, so the grid is reloaded either way.
-                    // It is skipped when an exception reaches the empty catch below.
+                    // It is skipped when an exception reaches the catch below.
                     ShowAll();
                 }
                 catch (Exception exp)
                 {
+                    con.Close();
+                    MessageBox.Show("خطا در اجرای عملیات: " + exp.Message);
                 }
             }
             if (e.KeyCode == Keys.F2)
@@ -78,6 +80,8 @@ namespace HealthMiniApp
                 }
                 catch (Exception exp)
                 {
+                    con.Close();
+                    MessageBox.Show("خطا در اجرای عملیات: " + exp.Message);
                 }
                 // Sits outside the try, so the grid is reloaded even after an exception from Edit
                 // or the steps after it.
@@ -333,23 +337,17 @@ namespace HealthMiniApp
                 {
                     if (mskStartDate.MaskCompleted == true)
                     {
-                        // DateTime.Parse is used only to split the text into year, month and day.
-                        // Those fields are then treated as Persian components.
-                        DateTime dtms = DateTime.Parse(mskStartDate.Text);
                         // The end date is the same month and day one year later. For example, a
                         // start of 1400/05/10 gives an end of 1401/05/10.
                         if (mskStartDate.Text.Length==10)
                         {
-                            this.mskEndDate.Text = (dtms.Year+1).ToString("0000") + "/" + dtms.Month.ToString("00") + "/" + dtms.Day.ToString("00");
+                            this.mskEndDate.Text = (Convert.ToInt32(mskStartDate.Text.Substring(0, 4)) + 1).ToString("0000") + mskStartDate.Text.Substring(4);
                         }
                         
-                        PersianCalendar Day = new PersianCalendar();
                         // mskEndDate now holds the value written above, or its earlier text if the
                         // length check failed.
-                        DateTime EndDates = DateTime.Parse(mskEndDate.Text);
-                        DateTime ShamsiDate = DateTime.Parse(lblShamsiDate.Text);
-                        DateTime EndDate = Day.ToDateTime(EndDates.Year, EndDates.Month, EndDates.Day, EndDates.Hour, EndDates.Minute, EndDates.Second, EndDates.Millisecond);
-                        DateTime Date = Day.ToDateTime(ShamsiDate.Year, ShamsiDate.Month, ShamsiDate.Day, ShamsiDate.Hour, ShamsiDate.Minute, ShamsiDate.Second, ShamsiDate.Millisecond);
+                        DateTime EndDate = GetMiladi(mskEndDate.Text);
+                        DateTime Date = GetMiladi(lblShamsiDate.Text);
                         // An end date on or before today's date in lblShamsiDate counts as expired
                         // and sets status index 1. Later end dates set index 0.
                         if (EndDate <= Date)
@@ -445,11 +443,8 @@ namespace HealthMiniApp
                     {
                         // Uses the same expiry rule as mskStartDate_TextChanged, so typing an end
                         // date directly also updates the status.
-                        PersianCalendar Day = new PersianCalendar();
-                        DateTime EndDates = DateTime.Parse(mskEndDate.Text);
-                        DateTime ShamsiDate = DateTime.Parse(lblShamsiDate.Text);
-                        DateTime EndDate = Day.ToDateTime(EndDates.Year, EndDates.Month, EndDates.Day, EndDates.Hour, EndDates.Minute, EndDates.Second, EndDates.Millisecond);
-                        DateTime Date = Day.ToDateTime(ShamsiDate.Year, ShamsiDate.Month, ShamsiDate.Day, ShamsiDate.Hour, ShamsiDate.Minute, ShamsiDate.Second, ShamsiDate.Millisecond);
+                        DateTime EndDate = GetMiladi(mskEndDate.Text);
+                        DateTime Date = GetMiladi(lblShamsiDate.Text);
                         if (EndDate <= Date)
                         {
                             cmbStatus.SelectedIndex = 1;

@@ -29,9 +29,7 @@ namespace HealthMiniApp
 
 										if (mskStartDate.Text.Length == 10)
 										{
-												DateTime dt = DateTime.Parse(mskStartDate.Text);
-												mskEndDate.Text = (dt.Year + 1).ToString("0000") + "/" +
-												                  dt.Month.ToString("00") + "/" + dt.Day.ToString("00");
+												mskEndDate.Text = (Convert.ToInt32(mskStartDate.Text.Substring(0, 4)) + 1).ToString("0000") + mskStartDate.Text.Substring(4);
 										}
 								}
 
@@ -41,31 +39,11 @@ namespace HealthMiniApp
 
 										if (mskStartDate.Text.Length == 10)
 										{
-												DateTime dt = DateTime.Parse(mskStartDate.Text);
-												mskEndDate.Text = (dt.Year + 1).ToString("0000") + "/" +
-												                  dt.Month.ToString("00") + "/" + dt.Day.ToString("00");
+												mskEndDate.Text = (Convert.ToInt32(mskStartDate.Text.Substring(0, 4)) + 1).ToString("0000") + mskStartDate.Text.Substring(4);
 										}
 
-										System.Globalization.PersianCalendar pc =
-												new System.Globalization.PersianCalendar();
-										DateTime date1 = DateTime.Parse(mskStartDate.Text);
-										DateTime date2 = DateTime.Parse(lblShamsiDate.Text);
-										DateTime persianDate = pc.ToDateTime(
-												date1.Year,
-												date1.Month,
-												date1.Day,
-												date1.Hour,
-												date1.Minute,
-												date1.Second,
-												date1.Millisecond);
-										DateTime persianDate1 = pc.ToDateTime(
-												date2.Year,
-												date2.Month,
-												date2.Day,
-												date2.Hour,
-												date2.Minute,
-												date2.Second,
-												date2.Millisecond);
+										DateTime persianDate = GetMiladi(mskStartDate.Text);
+										DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
 										if (persianDate == persianDate1)
 										{
 												mskDateOne.Text = MyDateTime.ShamsiDate();
@@ -78,24 +56,8 @@ namespace HealthMiniApp
 								else
 								{
 										PersianCalendar pc = new System.Globalization.PersianCalendar();
-										DateTime date1 = DateTime.Parse(mskStartDate.Text);
-										DateTime date2 = DateTime.Parse(lblShamsiDate.Text);
-										DateTime persianDate = pc.ToDateTime(
-												date1.Year,
-												date1.Month,
-												date1.Day,
-												date1.Hour,
-												date1.Minute,
-												date1.Second,
-												date1.Millisecond);
-										DateTime persianDate1 = pc.ToDateTime(
-												date2.Year,
-												date2.Month,
-												date2.Day,
-												date2.Hour,
-												date2.Minute,
-												date2.Second,
-												date2.Millisecond);
+										DateTime persianDate = GetMiladi(mskStartDate.Text);
+										DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
 										mskStartDate.Text = MyDateTime.ShamsiDate();
 
 										if (persianDate == persianDate1)
@@ -193,24 +155,8 @@ namespace HealthMiniApp
 						try
 						{
 								PersianCalendar pc = new System.Globalization.PersianCalendar();
-								DateTime date1 = DateTime.Parse(mskStartDate.Text);
-								DateTime date2 = DateTime.Parse(lblShamsiDate.Text);
-								DateTime persianDate = pc.ToDateTime(
-										date1.Year,
-										date1.Month,
-										date1.Day,
-										date1.Hour,
-										date1.Minute,
-										date1.Second,
-										date1.Millisecond);
-								DateTime persianDate1 = pc.ToDateTime(
-										date2.Year,
-										date2.Month,
-										date2.Day,
-										date2.Hour,
-										date2.Minute,
-										date2.Second,
-										date2.Millisecond);
+								DateTime persianDate = GetMiladi(mskStartDate.Text);
+								DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
 								if (persianDate == persianDate1)
 								{
 										string shamsi = GetShamsi(DateTime.Now);
@@ -295,25 +241,8 @@ namespace HealthMiniApp
 
 						try
 						{
-								PersianCalendar pc = new System.Globalization.PersianCalendar();
-								DateTime date1 = DateTime.Parse(mskStartDate.Text);
-								DateTime date2 = DateTime.Parse(lblShamsiDate.Text);
-								DateTime persianDate = pc.ToDateTime(
-										date1.Year,
-										date1.Month,
-										date1.Day,
-										date1.Hour,
-										date1.Minute,
-										date1.Second,
-										date1.Millisecond);
-								DateTime persianDate1 = pc.ToDateTime(
-										date2.Year,
-										date2.Month,
-										date2.Day,
-										date2.Hour,
-										date2.Minute,
-										date2.Second,
-										date2.Millisecond);
+								DateTime persianDate = GetMiladi(mskStartDate.Text);
+								DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
 								if (persianDate == persianDate1)
 								{
 										mskDateOne.Text = MyDateTime.ShamsiDate();
@@ -351,24 +280,8 @@ namespace HealthMiniApp
 								cmbNumberInstallments.Text = "2";
 								cmbNumberInstallmentsPaid.Enabled = true;
 								System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
-								DateTime date1 = DateTime.Parse(mskStartDate.Text);
-								DateTime date2 = DateTime.Parse(lblShamsiDate.Text);
-								DateTime persianDate = pc.ToDateTime(
-										date1.Year,
-										date1.Month,
-										date1.Day,
-										date1.Hour,
-										date1.Minute,
-										date1.Second,
-										date1.Millisecond);
-								DateTime persianDate1 = pc.ToDateTime(
-										date2.Year,
-										date2.Month,
-										date2.Day,
-										date2.Hour,
-										date2.Minute,
-										date2.Second,
-										date2.Millisecond);
+								DateTime persianDate = GetMiladi(mskStartDate.Text);
+								DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
 								if (persianDate == persianDate1)
 								{
 										if (cmbNumberInstallments.SelectedIndex == 0)
@@ -451,7 +364,7 @@ namespace HealthMiniApp
 						}
 						catch (Exception)
 						{
-								//ignored
+								con.Close();
 						}
 				}
 

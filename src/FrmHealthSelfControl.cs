@@ -206,6 +206,16 @@ namespace HealthMiniApp
             FullDate.Append(pc.GetDayOfMonth(date).ToString("00"));
             return FullDate.ToString();
         }
+
+        /// <summary>
+        /// This reads "1402/03/05" back as Persian year, month and day, so every day of a Persian
+        /// month is accepted, 1403/02/31 too, which has no Gregorian month and day of that number.
+        /// </summary>
+        private DateTime GetMiladi(string shamsi)
+        {
+            PersianCalendar pc = new PersianCalendar();
+            return pc.ToDateTime(Convert.ToInt32(shamsi.Substring(0, 4)), Convert.ToInt32(shamsi.Substring(5, 2)), Convert.ToInt32(shamsi.Substring(8, 2)), 0, 0, 0, 0);
+        }
         #endregion
         /// <summary>
         /// flag decides which box receives the picked name. When it is true the name goes to the
@@ -259,6 +269,7 @@ namespace HealthMiniApp
                                     cmd.Parameters.AddWithValue("@isExecuted", 1);
                                     cmd.CommandType = CommandType.StoredProcedure;
                                     cmd.CommandText = "ConvertAll";
+                                    cmd.ExecuteNonQuery();
                                     cmd.CommandText = "ConvertArabicEdit";
                                     cmd.ExecuteNonQuery();
                                     MessageBox.Show("همه کاراکترهای عربی به فارسی تبدیل شد ");
@@ -277,6 +288,7 @@ namespace HealthMiniApp
                     }
                     catch (Exception ex)
                     {
+                        con.Close();
                         MessageBox.Show("خطا در اجرای عملیات: " + ex.Message);
                     }
                 }
@@ -376,15 +388,12 @@ namespace HealthMiniApp
                 cmbNumberInstallmentsPaid.Text = "0";
                 try
                 {
-                    PersianCalendar pc = new PersianCalendar();
                     // Both strings are parsed the same way and then passed through
                     // PersianCalendar.ToDateTime, so comparing dt with dt2 only asks whether the
                     // start date equals the date shown in lblShamsiDate. If either parse fails,
                     // the catch leaves mskDateOne unchanged.
-                    var date = DateTime.Parse(mskStartDate.Text);
-                    var date2 = DateTime.Parse(lblShamsiDate.Text);
-                    var dt = pc.ToDateTime(date.Year, date.Month, date.Day, date.Hour, date.Minute, date.Second, date.Millisecond);
-                    var dt2 = pc.ToDateTime(date2.Year, date2.Month, date2.Day, date2.Hour, date2.Minute, date2.Second, date2.Millisecond);
+                    var dt = GetMiladi(mskStartDate.Text);
+                    var dt2 = GetMiladi(lblShamsiDate.Text);
                     // When the contract starts today, the first due date comes from
                     // MyDateTime.ShamsiDate(); otherwise it copies the start date.
                     if (dt == dt2)
@@ -454,13 +463,10 @@ namespace HealthMiniApp
                 mskDateFour.Text = "0000/00/00";
                 try
                 {
-                    PersianCalendar pc = new PersianCalendar();
                     // This is the same first-due-date rule as in SelectPaymentMethod, applied when
                     // a cash row is loaded.
-                    var date = DateTime.Parse(mskStartDate.Text);
-                    var date2 = DateTime.Parse(lblShamsiDate.Text);
-                    var dt = pc.ToDateTime(date.Year, date.Month, date.Day, date.Hour, date.Minute, date.Second, date.Millisecond);
-                    var dt2 = pc.ToDateTime(date2.Year, date2.Month, date2.Day, date2.Hour, date2.Minute, date2.Second, date2.Millisecond);
+                    var dt = GetMiladi(mskStartDate.Text);
+                    var dt2 = GetMiladi(lblShamsiDate.Text);
                     if (dt == dt2)
                     {
                         mskDateOne.Text = MyDateTime.ShamsiDate();
@@ -541,7 +547,7 @@ namespace HealthMiniApp
                 DgvSelfControl.DataSource = dt;
                 // This makes the newest row current, which is the last one in the procedure's
                 // order.
-                DgvSelfControl.Rows[DgvSelfControl.RowCount - 1].IsCurrent = true;
+                SelectLastRowsDataGrid();
                 CountAll();
             }
             catch (Exception)
@@ -571,6 +577,7 @@ namespace HealthMiniApp
             }
             catch (Exception)
             {
+                con.Close();
             }
         }
         #endregion

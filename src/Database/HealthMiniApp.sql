@@ -106,7 +106,8 @@ BEGIN
     WHERE CHARINDEX(N',' + TrackingCode + N',', N',' + @TrackingCode + N',') > 0;
 END
 GO
-CREATE PROCEDURE ConvertArabicEdit
+-- The form runs ConvertAll and then ConvertArabicEdit with one command, so both take its @id and @isExecuted.
+CREATE PROCEDURE ConvertAll
     @id INT, @isExecuted BIT
 AS
 BEGIN
@@ -117,6 +118,12 @@ BEGIN
         FullName = REPLACE(REPLACE(FullName, NCHAR(1610), NCHAR(1740)), NCHAR(1603), NCHAR(1705)),
         Addresss = REPLACE(REPLACE(Addresss, NCHAR(1610), NCHAR(1740)), NCHAR(1603), NCHAR(1705)),
         Descriptions = REPLACE(REPLACE(Descriptions, NCHAR(1610), NCHAR(1740)), NCHAR(1603), NCHAR(1705));
+END
+GO
+CREATE PROCEDURE ConvertArabicEdit
+    @id INT, @isExecuted BIT
+AS
+BEGIN
     UPDATE ConvertArabic SET isExecuted = @isExecuted WHERE id = @id;
 END
 GO

@@ -34,7 +34,7 @@ namespace HealthMiniApp.Tests
             return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
         }
 
-        /// <summary>The 15th of the month days from now: a date that the code's Gregorian parse of Shamsi text accepts.</summary>
+        /// <summary>The 15th of the month days from now.</summary>
         static string Mid(int days) => Day(days).Substring(0, 8) + "15";
 
         static string YearLater(string shamsi) => (int.Parse(shamsi.Substring(0, 4)) + 1).ToString("0000") + shamsi.Substring(4);
@@ -217,6 +217,47 @@ namespace HealthMiniApp.Tests
             Assert.Equal("1", Text(f, "lblAllCount"));
         }
 
+        /// <summary>Runs the action while the database refuses every change to SelfControl (the stand-in's
+        /// SQLite refuses writes to a view) and returns the messages shown.</summary>
+        static List<string> Refusing(Action action, Func<Form, DialogResult> answer = null)
+        {
+            Db.Exec("alter table SelfControl rename to SelfControlData");
+            Db.Exec("create view SelfControl as select * from SelfControlData");
+            try { return Ui.Answering(action, answer); }
+            finally
+            {
+                Db.Exec("drop view SelfControl");
+                Db.Exec("alter table SelfControlData rename to SelfControl");
+            }
+        }
+
+        [Fact]
+        public void FailedAddEditAndDeleteAreShownAndTheNextTryWorks()
+        {
+            const string Failed = "خطا در اجرای عملیات: ";
+            Db.AddContract("601", "علی رضایی");
+            FrmHealthSelfControl f = Open();
+            Fill(f, "7601", "مریم");
+
+            Assert.StartsWith(Failed, Refusing(() => Ui.Click(f, "BtnAdd_Click")).Single());
+            Assert.StartsWith(Failed, Refusing(() => Ui.Call(f, "FrmHealthSelfControl_KeyDown", f, new KeyEventArgs(Keys.F1))).Single());
+            Assert.Equal("7601", Text(f, "txtTrackingCode"));
+            Assert.Empty(Click(f, "BtnAdd_Click"));
+            Assert.Equal(new[] { "601", "7601" }, Stored());
+
+            Ui.Call(f, "DgvSelfControl_MouseDoubleClick", f, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+            Set(f, "txtMobile", "09351112233");
+            Assert.StartsWith(Failed, Refusing(() => Ui.Click(f, "BtnEdit_Click")).Single());
+            Assert.Equal(new[] { "ویرایش انجام شد" }, Click(f, "BtnEdit_Click"));
+            Assert.Equal("09351112233", Stored("7601", "Mobile"));
+
+            Grid(f).Rows[0].Cells["Col1"].Value = true;
+            Assert.Equal(new[] { "آیا می خواهید این را حذف کنید", "هیچ آیتمی برای حذف انتخاب نشده است" }, Refusing(() => Ui.Click(f, "BtnDelete_Click"), Yes));
+            Grid(f).Rows[0].Cells["Col1"].Value = true;
+            Assert.Equal(new[] { "آیا می خواهید این را حذف کنید", "حذف شد" }, Ui.Answering(() => Ui.Click(f, "BtnDelete_Click"), Yes));
+            Assert.Equal(new[] { "7601" }, Stored());
+        }
+
         [Fact]
         public void DeleteWithNothingTickedDeletesNothing()
         {
@@ -362,6 +403,12 @@ namespace HealthMiniApp.Tests
             Assert.Equal("قسطی", Stored("7101", "PaymentMethod"));
             Assert.Equal("4", Stored("7101", "NumberInstallments"));
             Assert.Equal("1405/04/07", Stored("7101", "DateFour"));
+
+            C<RadRadioButton>(f, "rbInstallments").IsChecked = true;
+            Set(f, "mskStartDate", "1405/06/31");
+            count.SelectedIndex = 1;
+            Assert.Equal(new[] { "1405/06/31", "1405/07/30", "1405/08/30", "1405/09/30" },
+                new[] { "mskDateOne", "mskDateTwo", "mskDateThree", "mskDateFour" }.Select(n => Text(f, n)));
         }
 
         [Fact]
@@ -376,6 +423,15 @@ namespace HealthMiniApp.Tests
 
             Set(f, "mskStartDate", Mid(40));
             Assert.Equal(YearLater(Mid(40)), Text(f, "mskEndDate"));
+            Assert.Equal("فعال", Text(f, "cmbStatus"));
+
+            // the 31st of the second month, a Persian day that no Gregorian month 2 has
+            int year = new PersianCalendar().GetYear(DateTime.Now);
+            Set(f, "mskStartDate", (year - 2) + "/02/31");
+            Assert.Equal((year - 1) + "/02/31", Text(f, "mskEndDate"));
+            Assert.Equal("غیرفعال", Text(f, "cmbStatus"));
+            Assert.Equal((year - 2) + "/02/31", Text(f, "mskDateOne"));
+            Set(f, "mskEndDate", (year + 1) + "/04/31");
             Assert.Equal("فعال", Text(f, "cmbStatus"));
         }
 
