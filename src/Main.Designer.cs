@@ -178,6 +178,7 @@ namespace HealthMiniApp
             }
             catch (Exception)
             {
+                con.Close();
             }
         }
         public void Theme()
@@ -266,6 +267,7 @@ namespace HealthMiniApp
             }
             catch (Exception)
             {
+                con.Close();
             }
         }
         #region ClockStyle
@@ -528,7 +530,7 @@ namespace HealthMiniApp
         {
             string lsMonthName = gc.GetMonth(DateTime.Now).ToString();
             if ((DateTime.Now.Month == 1))
-                lsMonthName = "Junuary";
+                lsMonthName = "January";
             else if ((DateTime.Now.Month == 2))
                 lsMonthName = "February";
             else if ((DateTime.Now.Month == 3))
@@ -556,31 +558,31 @@ namespace HealthMiniApp
 
         public static string HijriMonthName()
         {
-            string lsMonthName = pc.GetMonth(DateTime.Now).ToString();
-            if ((pc.GetMonth(DateTime.Now) == 1))
-                lsMonthName = "شعبان";
-            else if ((pc.GetMonth(DateTime.Now) == 2))
-                lsMonthName = "رمضان";
-            else if ((pc.GetMonth(DateTime.Now) == 3))
-                lsMonthName = "شوال";
-            else if ((pc.GetMonth(DateTime.Now) == 4))
-                lsMonthName = "ذی القعده";
-            else if ((pc.GetMonth(DateTime.Now) == 5))
-                lsMonthName = "ذی الحجه";
-            else if ((pc.GetMonth(DateTime.Now) == 6))
+            string lsMonthName = hc.GetMonth(DateTime.Now).ToString();
+            if ((hc.GetMonth(DateTime.Now) == 1))
                 lsMonthName = "محرم";
-            else if ((pc.GetMonth(DateTime.Now) == 7))
+            else if ((hc.GetMonth(DateTime.Now) == 2))
                 lsMonthName = "صفر";
-            else if ((pc.GetMonth(DateTime.Now) == 8))
+            else if ((hc.GetMonth(DateTime.Now) == 3))
                 lsMonthName = "ربیع الاول";
-            else if ((pc.GetMonth(DateTime.Now) == 9))
+            else if ((hc.GetMonth(DateTime.Now) == 4))
                 lsMonthName = "ربیع الثانی";
-            else if ((pc.GetMonth(DateTime.Now) == 10))
+            else if ((hc.GetMonth(DateTime.Now) == 5))
                 lsMonthName = "جمادی الاول";
-            else if ((pc.GetMonth(DateTime.Now) == 11))
+            else if ((hc.GetMonth(DateTime.Now) == 6))
                 lsMonthName = "جمادی الثانی";
-            else if ((pc.GetMonth(DateTime.Now) == 12))
+            else if ((hc.GetMonth(DateTime.Now) == 7))
                 lsMonthName = "رجب";
+            else if ((hc.GetMonth(DateTime.Now) == 8))
+                lsMonthName = "شعبان";
+            else if ((hc.GetMonth(DateTime.Now) == 9))
+                lsMonthName = "رمضان";
+            else if ((hc.GetMonth(DateTime.Now) == 10))
+                lsMonthName = "شوال";
+            else if ((hc.GetMonth(DateTime.Now) == 11))
+                lsMonthName = "ذی القعده";
+            else if ((hc.GetMonth(DateTime.Now) == 12))
+                lsMonthName = "ذی الحجه";
             return lsMonthName;
         }
 

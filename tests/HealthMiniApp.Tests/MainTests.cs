@@ -55,6 +55,8 @@ namespace HealthMiniApp.Tests
             PersianCalendar pc = new PersianCalendar();
             DateTime now = DateTime.Now;
             Assert.Equal($"{pc.GetYear(now):0000}/{pc.GetMonth(now):00}/{pc.GetDayOfMonth(now):00}", Label(main, "lblShamsiDate"));
+            string[] hijriMonths = { "محرم", "صفر", "ربیع الاول", "ربیع الثانی", "جمادی الاول", "جمادی الثانی", "رجب", "شعبان", "رمضان", "شوال", "ذی القعده", "ذی الحجه" };
+            Assert.Equal(hijriMonths[int.Parse(Label(main, "lblHijriDate").Substring(5, 2)) - 1], Label(main, "lblHijriMonth"));
             Assert.Equal(typeof(Main).Assembly.GetName().Version.ToString(), Label(main, "lblVer"));
             Assert.All(DataButtons, b => Assert.False(Ui.Field<ButtonItem>(main, b).Enabled));
         }
