@@ -42,9 +42,9 @@ namespace HealthMiniApp
 												mskEndDate.Text = (Convert.ToInt32(mskStartDate.Text.Substring(0, 4)) + 1).ToString("0000") + mskStartDate.Text.Substring(4);
 										}
 
-										DateTime persianDate = GetMiladi(mskStartDate.Text);
-										DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
-										if (persianDate == persianDate1)
+										DateTime startDate = GetMiladi(mskStartDate.Text);
+										DateTime today = GetMiladi(lblShamsiDate.Text);
+										if (startDate == today)
 										{
 												mskDateOne.Text = MyDateTime.ShamsiDate();
 										}
@@ -56,11 +56,11 @@ namespace HealthMiniApp
 								else
 								{
 										PersianCalendar pc = new System.Globalization.PersianCalendar();
-										DateTime persianDate = GetMiladi(mskStartDate.Text);
-										DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
+										DateTime startDate = GetMiladi(mskStartDate.Text);
+										DateTime today = GetMiladi(lblShamsiDate.Text);
 										mskStartDate.Text = MyDateTime.ShamsiDate();
 
-										if (persianDate == persianDate1)
+										if (startDate == today)
 										{
 												string shamsi = GetShamsi(DateTime.Now);
 												mskDateOne.Text = shamsi;
@@ -106,7 +106,7 @@ namespace HealthMiniApp
 										{
 												if (mskDateOne.MaskCompleted)
 												{
-														var tredtryhgfdr = pc.ToDateTime(
+														var firstDueDate = pc.ToDateTime(
 																Convert.ToInt32(mskDateOne.Text.Substring(0, 4)),
 																Convert.ToInt32(mskDateOne.Text.Substring(5, 2)),
 																Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0,
@@ -121,7 +121,7 @@ namespace HealthMiniApp
 																mskDateTwo.Enabled = true;
 																mskDateThree.Enabled = false;
 																mskDateFour.Enabled = false;
-																mskDateTwo.Text = GetShamsi(tredtryhgfdr.AddDays(90));
+																mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(90));
 														}
 														else if (cmbNumberInstallments.SelectedIndex == 1)
 														{
@@ -129,9 +129,9 @@ namespace HealthMiniApp
 																mskDateTwo.Enabled = true;
 																mskDateThree.Enabled = true;
 																mskDateFour.Enabled = true;
-																mskDateTwo.Text = GetShamsi(tredtryhgfdr.AddDays(30));
-																mskDateThree.Text = GetShamsi(tredtryhgfdr.AddDays(60));
-																mskDateFour.Text = GetShamsi(tredtryhgfdr.AddDays(90));
+																mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(30));
+																mskDateThree.Text = GetShamsi(firstDueDate.AddDays(60));
+																mskDateFour.Text = GetShamsi(firstDueDate.AddDays(90));
 														}
 												}
 										}
@@ -145,7 +145,7 @@ namespace HealthMiniApp
 
 				private void BtnSelectTradeUnion_Click(object sender, EventArgs e)
 				{
-						flag = true;
+						typeForEntry = true;
 						ListTypeTradeUnion.ShowDialog();
 				}
 
@@ -155,9 +155,9 @@ namespace HealthMiniApp
 						try
 						{
 								PersianCalendar pc = new System.Globalization.PersianCalendar();
-								DateTime persianDate = GetMiladi(mskStartDate.Text);
-								DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
-								if (persianDate == persianDate1)
+								DateTime startDate = GetMiladi(mskStartDate.Text);
+								DateTime today = GetMiladi(lblShamsiDate.Text);
+								if (startDate == today)
 								{
 										string shamsi = GetShamsi(DateTime.Now);
 										mskDateOne.Text = shamsi;
@@ -203,7 +203,7 @@ namespace HealthMiniApp
 								{
 										if (mskDateOne.MaskCompleted)
 										{
-												var tredtryhgfdr = pc.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)), Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
+												var firstDueDate = pc.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)), Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
 
 												if (cmbNumberInstallments.SelectedIndex == 0)
 												{
@@ -214,7 +214,7 @@ namespace HealthMiniApp
 														mskDateTwo.Enabled = true;
 														mskDateThree.Enabled = false;
 														mskDateFour.Enabled = false;
-														mskDateTwo.Text = GetShamsi(tredtryhgfdr.AddDays(90));
+														mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(90));
 												}
 												else if (cmbNumberInstallments.SelectedIndex == 1)
 												{
@@ -222,9 +222,9 @@ namespace HealthMiniApp
 														mskDateTwo.Enabled = true;
 														mskDateThree.Enabled = true;
 														mskDateFour.Enabled = true;
-														mskDateTwo.Text = GetShamsi(tredtryhgfdr.AddDays(30));
-														mskDateThree.Text = GetShamsi(tredtryhgfdr.AddDays(60));
-														mskDateFour.Text = GetShamsi(tredtryhgfdr.AddDays(90));
+														mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(30));
+														mskDateThree.Text = GetShamsi(firstDueDate.AddDays(60));
+														mskDateFour.Text = GetShamsi(firstDueDate.AddDays(90));
 												}
 
 										}
@@ -241,9 +241,9 @@ namespace HealthMiniApp
 
 						try
 						{
-								DateTime persianDate = GetMiladi(mskStartDate.Text);
-								DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
-								if (persianDate == persianDate1)
+								DateTime startDate = GetMiladi(mskStartDate.Text);
+								DateTime today = GetMiladi(lblShamsiDate.Text);
+								if (startDate == today)
 								{
 										mskDateOne.Text = MyDateTime.ShamsiDate();
 								}
@@ -280,9 +280,9 @@ namespace HealthMiniApp
 								cmbNumberInstallments.Text = "2";
 								cmbNumberInstallmentsPaid.Enabled = true;
 								System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
-								DateTime persianDate = GetMiladi(mskStartDate.Text);
-								DateTime persianDate1 = GetMiladi(lblShamsiDate.Text);
-								if (persianDate == persianDate1)
+								DateTime startDate = GetMiladi(mskStartDate.Text);
+								DateTime today = GetMiladi(lblShamsiDate.Text);
+								if (startDate == today)
 								{
 										if (cmbNumberInstallments.SelectedIndex == 0)
 										{
@@ -312,7 +312,7 @@ namespace HealthMiniApp
 										if (mskDateOne.MaskCompleted)
 										{
 
-												var tredtryhgfdr = pc.ToDateTime(
+												var firstDueDate = pc.ToDateTime(
 														Convert.ToInt32(mskDateOne.Text.Substring(0, 4)),
 														Convert.ToInt32(mskDateOne.Text.Substring(5, 2)),
 														Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
@@ -326,7 +326,7 @@ namespace HealthMiniApp
 														mskDateTwo.Enabled = true;
 														mskDateThree.Enabled = false;
 														mskDateFour.Enabled = false;
-														mskDateTwo.Text = GetShamsi(tredtryhgfdr.AddDays(90));
+														mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(90));
 												}
 												else if (cmbNumberInstallments.SelectedIndex == 1)
 												{
@@ -334,9 +334,9 @@ namespace HealthMiniApp
 														mskDateTwo.Enabled = true;
 														mskDateThree.Enabled = true;
 														mskDateFour.Enabled = true;
-														mskDateTwo.Text = GetShamsi(tredtryhgfdr.AddDays(30));
-														mskDateThree.Text = GetShamsi(tredtryhgfdr.AddDays(60));
-														mskDateFour.Text = GetShamsi(tredtryhgfdr.AddDays(90));
+														mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(30));
+														mskDateThree.Text = GetShamsi(firstDueDate.AddDays(60));
+														mskDateFour.Text = GetShamsi(firstDueDate.AddDays(90));
 												}
 
 										}
@@ -379,11 +379,11 @@ namespace HealthMiniApp
 						{
 								PersianCalendar pc = new System.Globalization.PersianCalendar();
 
-								DateTime persianDate123456789 = pc.ToDateTime(
+								DateTime endDate = pc.ToDateTime(
 										Convert.ToInt32(e.RowElement.RowInfo.Cells[8].Value.ToString().Substring(0, 4)),
 										Convert.ToInt32(e.RowElement.RowInfo.Cells[8].Value.ToString().Substring(5, 2)),
 										Convert.ToInt32(e.RowElement.RowInfo.Cells[8].Value.ToString().Substring(8, 2)), 0, 0, 0, 0);
-								DateTime persianDate1234567890 = pc.ToDateTime(
+								DateTime today = pc.ToDateTime(
 										pc.GetYear(DateTime.Now),
 										pc.GetMonth(DateTime.Now),
 										pc.GetDayOfMonth(DateTime.Now),
@@ -392,7 +392,7 @@ namespace HealthMiniApp
 										0,
 										0);
 
-								if (persianDate123456789 == persianDate1234567890)
+								if (endDate == today)
 								{
 
 										e.RowElement.DrawFill = true;
@@ -407,7 +407,7 @@ namespace HealthMiniApp
 										e.RowElement.ResetValue(LightVisualElement.GradientStyleProperty, ValueResetFlags.Local);
 										e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
 
-										if (((persianDate123456789 - persianDate1234567890).Days <= 30) &&
+										if (((endDate - today).Days <= 30) &&
 										    e.RowElement.RowInfo.Cells[21].Value.ToString() == "فعال")
 										{
 												e.RowElement.DrawFill = true;
@@ -437,24 +437,24 @@ namespace HealthMiniApp
 																}
 																else
 																{
-																		int temp = int.Parse(e.RowElement.RowInfo.Cells[15].Value.ToString()) + 1;
-																		if (temp <= int.Parse(e.RowElement.RowInfo.Cells[14].Value.ToString()))
+																		int nextInstallment = int.Parse(e.RowElement.RowInfo.Cells[15].Value.ToString()) + 1;
+																		if (nextInstallment <= int.Parse(e.RowElement.RowInfo.Cells[14].Value.ToString()))
 																		{
-																				int indenx = temp + 15;
-																				DateTime persianDate12345678901 = pc.ToDateTime(
-																						Convert.ToInt32(e.RowElement.RowInfo.Cells[indenx].Value
+																				int dueDateCell = nextInstallment + 15;
+																				DateTime nextDueDate = pc.ToDateTime(
+																						Convert.ToInt32(e.RowElement.RowInfo.Cells[dueDateCell].Value
 																								.ToString().Substring(0, 4)),
-																						Convert.ToInt32(e.RowElement.RowInfo.Cells[indenx].Value
+																						Convert.ToInt32(e.RowElement.RowInfo.Cells[dueDateCell].Value
 																								.ToString().Substring(5, 2)),
-																						Convert.ToInt32(e.RowElement.RowInfo.Cells[indenx].Value
+																						Convert.ToInt32(e.RowElement.RowInfo.Cells[dueDateCell].Value
 																								.ToString().Substring(8, 2)), 0, 0, 0, 0);
-																				DateTime persianDate123456789012 = pc.ToDateTime(
+																				DateTime todayDate = pc.ToDateTime(
 																						pc.GetYear(DateTime.Now),
 																						pc.GetMonth(DateTime.Now),
 																						pc.GetDayOfMonth(DateTime.Now),
 																						0, 0, 0, 0);
-																				if (((persianDate12345678901 -
-																				      persianDate123456789012).Days <= 7))
+																				if (((nextDueDate -
+																				      todayDate).Days <= 7))
 																				{
 																						e.RowElement.DrawFill = true;
 																						e.RowElement.GradientStyle = GradientStyles.Solid;

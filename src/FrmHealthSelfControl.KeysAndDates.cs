@@ -231,16 +231,16 @@ namespace HealthMiniApp
             #region..باز کردن فرم خروجی گرفتن
             if (e.Control && e.KeyCode == Keys.E)
             {
-                frmExport ag = new frmExport();
-                ag.ShowDialog();
+                frmExport exportForm = new frmExport();
+                exportForm.ShowDialog();
             }
             #endregion
 
             #region..باز کردن فرم ورودی گرفتن
             if (e.Control && e.KeyCode == Keys.I)
             {
-                frmImport ai = new frmImport();
-                ai.ShowDialog();
+                frmImport importForm = new frmImport();
+                importForm.ShowDialog();
             }
             #endregion
 
@@ -305,20 +305,20 @@ namespace HealthMiniApp
                 {
 
                     PersianCalendar pc = new PersianCalendar();
-                    DateTime dt = pc.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)), Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
+                    DateTime firstDueDate = pc.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)), Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
                     // One installment puts a single later date at +90 days. Three installments put
                     // dates at +30, +60 and +90 days. For example, day 1 of month 1 plus 30 days
                     // gives day 31 of month 1, because the first six Persian months have 31 days.
                     if (cmbNumberInstallments.SelectedIndex == 0)
                     {
-                        mskDateTwo.Text = GetShamsi(dt.AddDays(90));
+                        mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(90));
 
                     }
                     else if (cmbNumberInstallments.SelectedIndex == 1)
                     {
-                        mskDateTwo.Text = GetShamsi(dt.AddDays(30));
-                        mskDateThree.Text = GetShamsi(dt.AddDays(60));
-                        mskDateFour.Text = GetShamsi(dt.AddDays(90));
+                        mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(30));
+                        mskDateThree.Text = GetShamsi(firstDueDate.AddDays(60));
+                        mskDateFour.Text = GetShamsi(firstDueDate.AddDays(90));
                     }
                 }
             }
@@ -347,10 +347,10 @@ namespace HealthMiniApp
                         // mskEndDate now holds the value written above, or its earlier text if the
                         // length check failed.
                         DateTime EndDate = GetMiladi(mskEndDate.Text);
-                        DateTime Date = GetMiladi(lblShamsiDate.Text);
+                        DateTime today = GetMiladi(lblShamsiDate.Text);
                         // An end date on or before today's date in lblShamsiDate counts as expired
                         // and sets status index 1. Later end dates set index 0.
-                        if (EndDate <= Date)
+                        if (EndDate <= today)
                         {
                             cmbStatus.SelectedIndex = 1;
                             // In cash mode the start date is copied into the first installment box
@@ -372,10 +372,10 @@ namespace HealthMiniApp
                         mskDateOne.Text = mskStartDate.Text;
                         mskEndDate.Text = (Convert.ToInt32(mskStartDate.Text.Substring(0, 4)) + 1).ToString("0000") + mskStartDate.Text.Substring(4);
                         PersianCalendar pc = new PersianCalendar();
-                        DateTime dt = pc.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)), Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
+                        DateTime firstDueDate = pc.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)), Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
                         if (cmbNumberInstallments.SelectedIndex == 0)
                         {
-                            mskDateTwo.Text = GetShamsi(dt.AddDays(90));
+                            mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(90));
                             mskDateOne.Enabled = true;
                             mskDateTwo.Enabled = true;
                             mskDateThree.Enabled = false;
@@ -388,9 +388,9 @@ namespace HealthMiniApp
                         }
                         else if (cmbNumberInstallments.SelectedIndex == 1)
                         {
-                            mskDateTwo.Text = GetShamsi(dt.AddDays(30));
-                            mskDateThree.Text = GetShamsi(dt.AddDays(60));
-                            mskDateFour.Text = GetShamsi(dt.AddDays(90));
+                            mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(30));
+                            mskDateThree.Text = GetShamsi(firstDueDate.AddDays(60));
+                            mskDateFour.Text = GetShamsi(firstDueDate.AddDays(90));
                             mskDateOne.Enabled = true;
                             mskDateTwo.Enabled = true;
                             mskDateThree.Enabled = true;
@@ -412,16 +412,16 @@ namespace HealthMiniApp
         #region..ای لاگ
         private void BtnExport_Click(object sender, EventArgs e)
         {
-            frmExport ag = new frmExport();
-            ag.ShowDialog();
+            frmExport exportForm = new frmExport();
+            exportForm.ShowDialog();
         }
         #endregion
 
         #region..ورود لاگ
         private void BtnImport_Click(object sender, EventArgs e)
         {
-            frmImport ai = new frmImport();
-            ai.ShowDialog();
+            frmImport importForm = new frmImport();
+            importForm.ShowDialog();
         }
         #endregion
 
@@ -444,8 +444,8 @@ namespace HealthMiniApp
                         // Uses the same expiry rule as mskStartDate_TextChanged, so typing an end
                         // date directly also updates the status.
                         DateTime EndDate = GetMiladi(mskEndDate.Text);
-                        DateTime Date = GetMiladi(lblShamsiDate.Text);
-                        if (EndDate <= Date)
+                        DateTime today = GetMiladi(lblShamsiDate.Text);
+                        if (EndDate <= today)
                         {
                             cmbStatus.SelectedIndex = 1;
                         }
@@ -508,7 +508,7 @@ namespace HealthMiniApp
         #region..BtnSelectTypeTradeUnion_Click
         private void BtnSelectTypeTradeUnion_Click(object sender, EventArgs e)
         {
-            flag = false;
+            typeForEntry = false;
             ListTypeTradeUnion.ShowDialog();
         }
         #endregion

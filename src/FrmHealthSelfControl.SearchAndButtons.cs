@@ -534,20 +534,20 @@ namespace HealthMiniApp
         }
         private void BtnAbout_Click(object sender, EventArgs e)
         {
-            FrmAbout frmabot = new FrmAbout();
-            frmabot.ShowDialog();
+            FrmAbout frmAbout = new FrmAbout();
+            frmAbout.ShowDialog();
         }
 
         private void BtnBackup_Click(object sender, EventArgs e)
         {
-            Backup frmbakup = new Backup();
-            frmbakup.ShowDialog();
+            Backup frmBackup = new Backup();
+            frmBackup.ShowDialog();
         }
 
         private void BtnRestore_Click(object sender, EventArgs e)
         {
-            Restore frmrestore=new Restore();
-            frmrestore.ShowDialog();
+            Restore frmRestore=new Restore();
+            frmRestore.ShowDialog();
         }
 
         private void txtMobile_KeyPress(object sender, KeyPressEventArgs e)
@@ -576,12 +576,12 @@ namespace HealthMiniApp
             try
             {
                 // Both texts are read as Persian year/month/day, so any day of a Persian month is accepted.
-                DateTime Dt3 = GetMiladi(mskStartDate.Text);
-                DateTime d4 = GetMiladi(lblShamsiDate.Text);
+                DateTime startDate = GetMiladi(mskStartDate.Text);
+                DateTime today = GetMiladi(lblShamsiDate.Text);
                 // This is true only when the start date equals today's Shamsi date shown in
                 // lblShamsiDate, so DateTimeNow must have filled that label first. In that case
                 // the schedule counts from the current moment instead of from mskDateOne.
-                if (Dt3 == d4)
+                if (startDate == today)
                 {
                     // Index 0 gives two payments: today and 90 days later, with the third and
                     // fourth dates disabled and set to the "0000/00/00" placeholder. Any other
@@ -620,7 +620,7 @@ namespace HealthMiniApp
                         // year at 0 (4 digits), the month at 5 and the day at 8. For "1402/03/15"
                         // this gives 1402, 3 and 15 as Persian calendar parts. A month or day out
                         // of range throws and is caught below, which leaves the fields unchanged.
-                        DateTime dt = ps.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)), Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
+                        DateTime firstDueDate = ps.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)), Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
                         // Only indexes 0 and 1 are handled. The first date stays as typed and the
                         // others are recomputed from it; for example, index 1 puts the second,
                         // third and fourth dates 30, 60 and 90 days after it.
@@ -632,7 +632,7 @@ namespace HealthMiniApp
                             mskDateFour.Enabled = false;
                             mskDateThree.Text = "0000/00/00";
                             mskDateFour.Text = "0000/00/00";
-                            mskDateTwo.Text = GetShamsi(dt.AddDays(90));
+                            mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(90));
                         }
                         else if(cmbNumberInstallments.SelectedIndex==1)
                         {
@@ -640,9 +640,9 @@ namespace HealthMiniApp
                             mskDateTwo.Enabled = true;
                             mskDateThree.Enabled = true;
                             mskDateFour.Enabled = true;
-                            mskDateTwo.Text = GetShamsi(dt.AddDays(30));
-                            mskDateThree.Text = GetShamsi(dt.AddDays(60));
-                            mskDateFour.Text = GetShamsi(dt.AddDays(90));
+                            mskDateTwo.Text = GetShamsi(firstDueDate.AddDays(30));
+                            mskDateThree.Text = GetShamsi(firstDueDate.AddDays(60));
+                            mskDateFour.Text = GetShamsi(firstDueDate.AddDays(90));
                         }
 
                     }

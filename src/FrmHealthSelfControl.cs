@@ -38,7 +38,7 @@ namespace HealthMiniApp
         StiReport stiReport = new StiReport();
         SaveFileDialog save;
         ListTypeTradeUnion ListTypeTradeUnion = new ListTypeTradeUnion();
-        bool flag = false;
+        bool typeForEntry = false;
         #endregion
 
         #region Controls
@@ -218,12 +218,12 @@ namespace HealthMiniApp
         }
         #endregion
         /// <summary>
-        /// flag decides which box receives the picked name. When it is true the name goes to the
-        /// entry field; when false it goes to the search field.
+        /// typeForEntry decides which box receives the picked name. When it is true the name goes
+        /// to the entry field; when false it goes to the search field.
         /// </summary>
         public void GetTypeTradeUnionName(string name)
         {
-            if (flag == true)
+            if (typeForEntry == true)
             {
                 txtTypeTradeUnion.Text = name;
             }
@@ -316,10 +316,10 @@ namespace HealthMiniApp
             DgvSelfControl.DataSource = dt;
             // Every FullName becomes an auto-complete suggestion, one entry per row, repeats
             // included.
-            var uniqueValues = (from x in dt.AsEnumerable() select x.Field<string>("FullName")).ToArray();
-            var autoBoard = new AutoCompleteStringCollection();
-            autoBoard.AddRange(uniqueValues);
-            txtNameSearch.AutoCompleteCustomSource = autoBoard;
+            var fullNames = (from x in dt.AsEnumerable() select x.Field<string>("FullName")).ToArray();
+            var suggestions = new AutoCompleteStringCollection();
+            suggestions.AddRange(fullNames);
+            txtNameSearch.AutoCompleteCustomSource = suggestions;
             txtNameSearch.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             txtNameSearch.AutoCompleteSource = AutoCompleteSource.CustomSource;
         }
@@ -389,14 +389,14 @@ namespace HealthMiniApp
                 try
                 {
                     // Both strings are parsed the same way and then passed through
-                    // PersianCalendar.ToDateTime, so comparing dt with dt2 only asks whether the
-                    // start date equals the date shown in lblShamsiDate. If either parse fails,
-                    // the catch leaves mskDateOne unchanged.
-                    var dt = GetMiladi(mskStartDate.Text);
-                    var dt2 = GetMiladi(lblShamsiDate.Text);
+                    // PersianCalendar.ToDateTime, so comparing startDate with today only asks
+                    // whether the start date equals the date shown in lblShamsiDate. If either
+                    // parse fails, the catch leaves mskDateOne unchanged.
+                    var startDate = GetMiladi(mskStartDate.Text);
+                    var today = GetMiladi(lblShamsiDate.Text);
                     // When the contract starts today, the first due date comes from
                     // MyDateTime.ShamsiDate(); otherwise it copies the start date.
-                    if (dt == dt2)
+                    if (startDate == today)
                     {
                         mskDateOne.Text = MyDateTime.ShamsiDate();
                     }
@@ -465,9 +465,9 @@ namespace HealthMiniApp
                 {
                     // This is the same first-due-date rule as in SelectPaymentMethod, applied when
                     // a cash row is loaded.
-                    var dt = GetMiladi(mskStartDate.Text);
-                    var dt2 = GetMiladi(lblShamsiDate.Text);
-                    if (dt == dt2)
+                    var startDate = GetMiladi(mskStartDate.Text);
+                    var today = GetMiladi(lblShamsiDate.Text);
+                    if (startDate == today)
                     {
                         mskDateOne.Text = MyDateTime.ShamsiDate();
                     }

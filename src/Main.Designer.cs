@@ -633,7 +633,7 @@ namespace HealthMiniApp
             lblHijriMonth.Text = HijriMonthName();
             lblShamsiMonth.Text = ShamsiMonthName();
         }
-        public static bool CheckMode = true;
+        public static bool IsDarkMode = true;
         public void CheckLicense()
         {
             License = (ProductID + SystemID).ToString();
@@ -778,7 +778,7 @@ namespace HealthMiniApp
 
         public void ApplyChangeMode()
         {
-            if(CheckMode)
+            if(IsDarkMode)
             {
                 SetLightMode();
                 HealthMiniApp.Properties.Settings.Default.DarkMode = "LightMode";
@@ -797,13 +797,13 @@ namespace HealthMiniApp
         {
             styleManager1.ManagerStyle = eStyle.Office2007Black;
             BtnDarkMode.Image = Properties.Resources.LightbulbOn;
-            CheckMode = true;
+            IsDarkMode = true;
         }
         public void SetLightMode()
         {
             styleManager1.ManagerStyle = eStyle.Office2007Blue;
             BtnDarkMode.Image = Properties.Resources.LightbulbOff;
-            CheckMode = false;
+            IsDarkMode = false;
         }
 
 
