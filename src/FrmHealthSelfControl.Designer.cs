@@ -33,7 +33,7 @@ namespace HealthMiniApp
 										}
 								}
 
-								if (rbCash.IsChecked == true)
+								if (rbCash.IsChecked)
 								{
 										mskStartDate.Text = MyDateTime.ShamsiDate();
 
@@ -62,8 +62,7 @@ namespace HealthMiniApp
 
 										if (startDate == today)
 										{
-												string shamsi = GetShamsi(DateTime.Now);
-												mskDateOne.Text = shamsi;
+												mskDateOne.Text = GetShamsi(DateTime.Now);
 
 												if (cmbNumberInstallments.SelectedIndex == 0)
 												{
@@ -159,8 +158,7 @@ namespace HealthMiniApp
 								DateTime today = GetMiladi(lblShamsiDate.Text);
 								if (startDate == today)
 								{
-										string shamsi = GetShamsi(DateTime.Now);
-										mskDateOne.Text = shamsi;
+										mskDateOne.Text = GetShamsi(DateTime.Now);
 
 										if (cmbNumberInstallments.SelectedIndex == 0)
 										{

@@ -25,14 +25,13 @@ namespace HealthMiniApp
             {
                 try
                 {
-                    // The `!` binds to the method result before the `== true` compare, so saving
-                    // goes ahead only when CheckAllEmptyOrNullData returns false. The cash radio
-                    // state is passed so the check can follow the payment type.
-                    if (!CheckAllEmptyOrNullData(rbCash.IsChecked) == true)
+                    // Saving goes ahead only when CheckAllEmptyOrNullData returns false. The cash
+                    // radio state is passed so the check can follow the payment type.
+                    if (!CheckAllEmptyOrNullData(rbCash.IsChecked))
                     {
                         // A record is added only when CheckDuplicateData reports no match; the
                         // message refers to the tracking code.
-                        if (CheckDuplicateData() == true)
+                        if (CheckDuplicateData())
                         {
                             MessageBox.Show("کد رهگیری وارد شده تکراری است");
                         }
@@ -65,7 +64,7 @@ namespace HealthMiniApp
                 {
 
                     // Edit runs without the duplicate check that F1 applies before Add.
-                    if (!CheckAllEmptyOrNullData(rbCash.IsChecked) == true)
+                    if (!CheckAllEmptyOrNullData(rbCash.IsChecked))
                     {
                         Edit();
                         CountAll();
@@ -301,7 +300,7 @@ namespace HealthMiniApp
         {
             try
             {
-                if (mskDateOne.MaskCompleted == true)
+                if (mskDateOne.MaskCompleted)
                 {
 
                     PersianCalendar pc = new PersianCalendar();
@@ -333,9 +332,9 @@ namespace HealthMiniApp
         {
             try
             {
-                if (rbCash.IsChecked == true)
+                if (rbCash.IsChecked)
                 {
-                    if (mskStartDate.MaskCompleted == true)
+                    if (mskStartDate.MaskCompleted)
                     {
                         // The end date is the same month and day one year later. For example, a
                         // start of 1400/05/10 gives an end of 1401/05/10.
@@ -365,7 +364,7 @@ namespace HealthMiniApp
                 }
                 else
                 {
-                    if (mskStartDate.MaskCompleted == true)
+                    if (mskStartDate.MaskCompleted)
                     {
                         // In installment mode the first installment always equals the start date.
                         // The later dates are counted from it; the end date is a year later, as in cash.
@@ -437,7 +436,7 @@ namespace HealthMiniApp
         {
             try
             {
-                if (mskEndDate.MaskCompleted == true)
+                if (mskEndDate.MaskCompleted)
                 {
                     if (mskEndDate.Text.Length==10)
                     {

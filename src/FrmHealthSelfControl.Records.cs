@@ -153,10 +153,7 @@ namespace HealthMiniApp
                 Error++;
             }
             #endregion
-            if (Error > 0)
-                return true;
-            else
-                return false;
+            return Error > 0;
         }
         /// <summary>
         /// New Record

@@ -337,7 +337,7 @@ namespace HealthMiniApp
                 if (!CheckAllEmptyOrNullData(rbCash.IsChecked))
                 {
                     // A duplicate stops the insert, and the entered values stay on the form.
-                    if (CheckDuplicateData() == true)
+                    if (CheckDuplicateData())
                         MessageBox.Show("کد رهگیری وارد شده تکراری است");
                     else
                     {
@@ -613,7 +613,7 @@ namespace HealthMiniApp
                 {
                     // Without a complete first due date there is nothing to count from, so the
                     // other dates keep their values.
-                    if(mskDateOne.MaskCompleted==true)
+                    if(mskDateOne.MaskCompleted)
                     {
                         PersianCalendar ps = new PersianCalendar();
                         // The masked text is read at fixed offsets of the "0000/00/00" layout: the

@@ -223,7 +223,7 @@ namespace HealthMiniApp
         /// </summary>
         public void GetTypeTradeUnionName(string name)
         {
-            if (typeForEntry == true)
+            if (typeForEntry)
             {
                 txtTypeTradeUnion.Text = name;
             }
@@ -236,61 +236,57 @@ namespace HealthMiniApp
         #region Convert Arabic Characters to Persian Characters
         public void ConvertAllArabicCharacters()
         {
-            using (SqlConnection connection = new SqlConnection(Connection.con))
+            string t_sql = "SELECT * FROM ConvertArabic";
+            using (SqlCommand command = new SqlCommand(t_sql, con))
             {
-
-                string t_sql = "SELECT * FROM ConvertArabic";
-                using (SqlCommand command = new SqlCommand(t_sql, con))
+                try
                 {
-                    try
+                    con.Open();
+                    using (SqlDataReader dr = command.ExecuteReader())
                     {
-                        con.Open();
-                        using (SqlDataReader dr = command.ExecuteReader())
+                        if (dr.Read())
                         {
-                            if (dr.Read())
+                            int isExecuted = Convert.ToInt32(dr["isExecuted"]);
+                            // The reader must be closed before ExecuteNonQuery runs on the
+                            // same connection, because ADO.NET refuses a second command while
+                            // a DataReader is still open on it.
+                            dr.Close();
+
+                            // isExecuted acts as a one-time switch. While it is 0 the repair
+                            // runs and passes @isExecuted = 1, so later calls find it set and
+                            // do nothing.
+                            if (isExecuted == 0)
                             {
-                                int isExecuted = Convert.ToInt32(dr["isExecuted"]);
-                                // The reader must be closed before ExecuteNonQuery runs on the
-                                // same connection, because ADO.NET refuses a second command while
-                                // a DataReader is still open on it.
-                                dr.Close();
 
-                                // isExecuted acts as a one-time switch. While it is 0 the repair
-                                // runs and passes @isExecuted = 1, so later calls find it set and
-                                // do nothing.
-                                if (isExecuted == 0)
-                                {
-
-                                    cmd.Connection = con;
-                                    // Parameters are added to the shared cmd field, so whatever
-                                    // parameters that command already holds stay on it alongside
-                                    // these.
-                                    cmd.Parameters.AddWithValue("@id", 1);
-                                    cmd.Parameters.AddWithValue("@isExecuted", 1);
-                                    cmd.CommandType = CommandType.StoredProcedure;
-                                    cmd.CommandText = "ConvertAll";
-                                    cmd.ExecuteNonQuery();
-                                    cmd.CommandText = "ConvertArabicEdit";
-                                    cmd.ExecuteNonQuery();
-                                    MessageBox.Show("همه کاراکترهای عربی به فارسی تبدیل شد ");
-                                }
-                                else
-                                {
-                                }
+                                cmd.Connection = con;
+                                // Parameters are added to the shared cmd field, so whatever
+                                // parameters that command already holds stay on it alongside
+                                // these.
+                                cmd.Parameters.AddWithValue("@id", 1);
+                                cmd.Parameters.AddWithValue("@isExecuted", 1);
+                                cmd.CommandType = CommandType.StoredProcedure;
+                                cmd.CommandText = "ConvertAll";
+                                cmd.ExecuteNonQuery();
+                                cmd.CommandText = "ConvertArabicEdit";
+                                cmd.ExecuteNonQuery();
+                                MessageBox.Show("همه کاراکترهای عربی به فارسی تبدیل شد ");
                             }
                             else
                             {
-                                MessageBox.Show("رکوردی با این شناسه یافت نشد");
                             }
                         }
+                        else
+                        {
+                            MessageBox.Show("رکوردی با این شناسه یافت نشد");
+                        }
+                    }
 
-                        con.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        con.Close();
-                        MessageBox.Show("خطا در اجرای عملیات: " + ex.Message);
-                    }
+                    con.Close();
+                }
+                catch (Exception ex)
+                {
+                    con.Close();
+                    MessageBox.Show("خطا در اجرای عملیات: " + ex.Message);
                 }
             }
 
@@ -563,11 +559,10 @@ namespace HealthMiniApp
             try
             {
                 con.Open();
-                SqlDataReader dr = null;
                 // The row with the highest id is taken as the latest entry. If the table is empty,
                 // the label keeps its previous text.
                 SqlCommand cmd = new SqlCommand("select top 1 * from SelfControl order by id desc", con);
-                dr = cmd.ExecuteReader();
+                SqlDataReader dr = cmd.ExecuteReader();
                 while (dr.Read())
                 {
                     lblLastFullName.Text = dr["FullName"].ToString();
@@ -600,7 +595,7 @@ namespace HealthMiniApp
             // count(*) comes back as an int, so the direct cast holds.
             x = (int)cmd.ExecuteScalar();
             con.Close();
-            if (x > 0) { return true; } else { return false; }
+            return x > 0;
         }
         #endregion
 

@@ -122,7 +122,6 @@ namespace HealthMiniApp
         {
             try
             {
-                bool status = true;
                 string[] Address = new string[]{ "www.google.com","www.microsoft.com","www.yahoo.com"};
                 System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping();
                 System.Net.NetworkInformation.PingReply pinginfo;
@@ -133,11 +132,7 @@ namespace HealthMiniApp
                     if (pinginfo.Status == System.Net.NetworkInformation.IPStatus.Success)
                         connect++;
                 }
-                if (connect>0)
-                    status = true;
-                else
-                    status = false;
-                return status;
+                return connect > 0;
             }
             catch (Exception)
             {
