@@ -480,7 +480,7 @@ namespace HealthMiniApp
 
 				#endregion
 
-				#region Verified
+				#region KeyPress
 
 				private void txtTypeTradeUnion_KeyPress(object sender, KeyPressEventArgs e)
 				{

@@ -370,7 +370,7 @@ namespace HealthMiniApp
             con.Close();
         }
         #endregion
-        #region BGDat
+        #region BGDate
         public void BGDate()
         {
             cmd = new System.Data.SqlClient.SqlCommand();
