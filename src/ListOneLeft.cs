@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Globalization;
 
 namespace HealthMiniApp
 {
@@ -25,18 +24,10 @@ namespace HealthMiniApp
             SqlDataAdapter adp = new SqlDataAdapter("select * from SelfControl where Statuss=@Statuss and EndDate between @Today and @LastDay", con);
             adp.SelectCommand.Parameters.AddWithValue("@Statuss", "فعال");
             adp.SelectCommand.Parameters.AddWithValue("@Today", Gp20AppCode.DateTimes.MyDateTime.ShamsiDate());
-            adp.SelectCommand.Parameters.AddWithValue("@LastDay", GetShamsi(DateTime.Now.AddDays(30)));
+            adp.SelectCommand.Parameters.AddWithValue("@LastDay", Gp20AppCode.DateTimes.MyDateTime.ShamsiDate(DateTime.Now.AddDays(30)));
             adp.SelectCommand.CommandType = CommandType.Text;
             adp.Fill(dt);
             DgvList.DataSource = dt;
         }
-
-        #region Methods
-        private string GetShamsi(DateTime date)
-        {
-            PersianCalendar pc = new PersianCalendar();
-            return pc.GetYear(date).ToString("0000") + "/" + pc.GetMonth(date).ToString("00") + "/" + pc.GetDayOfMonth(date).ToString("00");
-        }
-        #endregion
     }
 }

@@ -4,7 +4,7 @@ using System.Globalization;
 namespace Gp20AppCode.DateTimes
 {
     /// <summary>
-    /// Today's date in the Shamsi, Hijri and Gregorian calendars ("yyyy/MM/dd"), the week-day names and the time.
+    /// Today's date in the Shamsi (or a given day's), Hijri and Gregorian calendars ("yyyy/MM/dd"), the week-day names and the time.
     /// </summary>
     public static class MyDateTime
     {
@@ -15,7 +15,11 @@ namespace Gp20AppCode.DateTimes
         }
         public static string ShamsiDate()
         {
-            return Format(new PersianCalendar(), DateTime.Now);
+            return ShamsiDate(DateTime.Now);
+        }
+        public static string ShamsiDate(DateTime date)
+        {
+            return Format(new PersianCalendar(), date);
         }
         public static string HijriDate()
         {
