@@ -27,15 +27,8 @@ namespace HealthMiniApp.Tests
                 f.Close();
         }
 
-        static string Day(int days)
-        {
-            PersianCalendar pc = new PersianCalendar();
-            DateTime d = DateTime.Now.AddDays(days);
-            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
-        }
-
         /// <summary>The 15th of the month days from now.</summary>
-        static string Mid(int days) => Day(days).Substring(0, 8) + "15";
+        static string Mid(int days) => Db.Day(days).Substring(0, 8) + "15";
 
         static string YearLater(string shamsi) => (int.Parse(shamsi.Substring(0, 4)) + 1).ToString("0000") + shamsi.Substring(4);
 
@@ -375,11 +368,11 @@ namespace HealthMiniApp.Tests
             Assert.Equal("0000/00/00", Text(f, "mskDateTwo"));
 
             Ui.Click(f, "btnStartDateNow_Click");
-            Assert.Equal(Day(0), Text(f, "mskStartDate"));
+            Assert.Equal(Db.Day(0), Text(f, "mskStartDate"));
             Ui.Click(f, "btnEndDateNow_Click");
-            Assert.Equal(Day(0), Text(f, "mskEndDate"));
+            Assert.Equal(Db.Day(0), Text(f, "mskEndDate"));
             Ui.Click(f, "BtnDateOneSearch_Click");
-            Assert.Equal(Day(0), Text(f, "mskDateOneSearch"));
+            Assert.Equal(Db.Day(0), Text(f, "mskDateOneSearch"));
         }
 
         [Fact]
@@ -445,8 +438,8 @@ namespace HealthMiniApp.Tests
         [InlineData(200, "فعال", "نقدی", "", 0, null)]
         public void F8_RowColour(int endDays, string statuss, string method, string paid, int nextDueDays, string colour)
         {
-            Db.AddContract("801", "الف", statuss: statuss, endDate: Day(endDays), paymentMethod: method, numberInstallments: method == "قسطی" ? "4" : "0",
-                numberInstallmentsPaid: paid, dateOne: paid == "0" ? Day(nextDueDays) : Day(-30), dateTwo: Day(nextDueDays), dateThree: Day(60), dateFour: Day(90));
+            Db.AddContract("801", "الف", statuss: statuss, endDate: Db.Day(endDays), paymentMethod: method, numberInstallments: method == "قسطی" ? "4" : "0",
+                numberInstallmentsPaid: paid, dateOne: paid == "0" ? Db.Day(nextDueDays) : Db.Day(-30), dateTwo: Db.Day(nextDueDays), dateThree: Db.Day(60), dateFour: Db.Day(90));
             FrmHealthSelfControl f = Open();
 
             Assert.Equal(colour, Grid(f).Rows[0].Cells["Color"].Value);
@@ -459,8 +452,8 @@ namespace HealthMiniApp.Tests
         [Fact]
         public void F9_StatusUpdateMakesEndedContractsInactive()
         {
-            Db.AddContract("901", "الف", endDate: Day(-10));
-            Db.AddContract("902", "ب", endDate: Day(100));
+            Db.AddContract("901", "الف", endDate: Db.Day(-10));
+            Db.AddContract("902", "ب", endDate: Db.Day(100));
             FrmHealthSelfControl f = Open();
             Assert.Equal("فعال", Stored("901", "Statuss"));
 

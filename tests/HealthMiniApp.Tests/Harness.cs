@@ -72,6 +72,14 @@ namespace HealthMiniApp.Tests
             return cmd;
         }
 
+        /// <summary>The Shamsi date ("yyyy/MM/dd", as the program stores it) of today plus days.</summary>
+        public static string Day(int days)
+        {
+            System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
+            DateTime d = DateTime.Now.AddDays(days);
+            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
+        }
+
         /// <summary>Stores a contract; the columns not named get plain values.</summary>
         public static void AddContract(string trackingCode, string fullName, string statuss = "فعال", string startDate = "1405/01/01", string endDate = "1406/01/01", string paymentMethod = "نقدی", string numberInstallments = "", string numberInstallmentsPaid = "", string dateOne = "", string dateTwo = "", string dateThree = "", string dateFour = "", string typeTradeUnion = "نانوایی", string nationalCode = "0012345678", string mobile = "09120000000")
         {

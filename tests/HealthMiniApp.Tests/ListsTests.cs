@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -10,13 +9,6 @@ namespace HealthMiniApp.Tests
     /// <summary>Job M8: the four contract lists, each on contracts inside and outside its window.</summary>
     public class ListsTests
     {
-        static string Day(int days)
-        {
-            PersianCalendar pc = new PersianCalendar();
-            DateTime d = DateTime.Now.AddDays(days);
-            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
-        }
-
         static string[] Codes(Form form)
         {
             Ui.Open(form);
@@ -40,11 +32,11 @@ namespace HealthMiniApp.Tests
         public void ListOneLeftShowsActiveContractsEndingWithin30Days()
         {
             Db.Reset();
-            Db.AddContract("11", "الف", endDate: Day(-1));
-            Db.AddContract("12", "ب", endDate: Day(0));
-            Db.AddContract("13", "پ", endDate: Day(30));
-            Db.AddContract("14", "ت", endDate: Day(31));
-            Db.AddContract("15", "ث", endDate: Day(10), statuss: "غیرفعال");
+            Db.AddContract("11", "الف", endDate: Db.Day(-1));
+            Db.AddContract("12", "ب", endDate: Db.Day(0));
+            Db.AddContract("13", "پ", endDate: Db.Day(30));
+            Db.AddContract("14", "ت", endDate: Db.Day(31));
+            Db.AddContract("15", "ث", endDate: Db.Day(10), statuss: "غیرفعال");
             Assert.Equal(new[] { "12", "13" }, Codes(new ListOneLeft()));
         }
 
@@ -52,14 +44,14 @@ namespace HealthMiniApp.Tests
         public void ListOneWeekShowsActiveInstalmentsWhoseNextDueDateIsWithin7Days()
         {
             Db.Reset();
-            Instalments("21", "0", Day(0), Day(30));
-            Instalments("22", "2", Day(-60), Day(-30), Day(7), Day(30));
-            Instalments("23", "1", Day(0), Day(8), Day(30), Day(60));
-            Instalments("24", "0", Day(-1), Day(30));
-            Instalments("25", "3", Day(-90), Day(-60), Day(-30), Day(3));
-            Instalments("26", "2", Day(-60), Day(-30), Day(3), count: "2");
-            Instalments("27", "0", Day(3), method: "نقدی");
-            Instalments("28", "0", Day(3), statuss: "غیرفعال");
+            Instalments("21", "0", Db.Day(0), Db.Day(30));
+            Instalments("22", "2", Db.Day(-60), Db.Day(-30), Db.Day(7), Db.Day(30));
+            Instalments("23", "1", Db.Day(0), Db.Day(8), Db.Day(30), Db.Day(60));
+            Instalments("24", "0", Db.Day(-1), Db.Day(30));
+            Instalments("25", "3", Db.Day(-90), Db.Day(-60), Db.Day(-30), Db.Day(3));
+            Instalments("26", "2", Db.Day(-60), Db.Day(-30), Db.Day(3), count: "2");
+            Instalments("27", "0", Db.Day(3), method: "نقدی");
+            Instalments("28", "0", Db.Day(3), statuss: "غیرفعال");
             Assert.Equal(new[] { "21", "22", "25" }, Codes(new ListOneWeek()));
         }
 

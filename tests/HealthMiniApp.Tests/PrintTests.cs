@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,13 +15,6 @@ namespace HealthMiniApp.Tests
         const string Fields = "Code, TypeTradeUnion, TradeUnionName, FunctionalName, FullName, TrackingCode, StartDate, EndDate, NationalCode, Mobile, Phone, PaymentMethod, NumberInstallments, NumberInstallmentsPaid, DateOne, DateTwo, DateThree, DateFour, Statuss";
         const string Title = "گزارش قراردادهای خودکنترلی بهداشتی";
 
-        static string Day(int days)
-        {
-            PersianCalendar pc = new PersianCalendar();
-            DateTime d = DateTime.Now.AddDays(days);
-            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
-        }
-
         static readonly string Template = Path.Combine(Application.StartupPath, "Report", "RptHealthSelfControl.mrt");
         readonly bool copied;
         FrmHealthSelfControl form;
@@ -37,10 +29,10 @@ namespace HealthMiniApp.Tests
             File.Copy(Path.Combine(Path.GetDirectoryName(typeof(FrmHealthSelfControl).Assembly.Location), "Report", "RptHealthSelfControl.mrt"), Template, true);
 
             Db.Reset();
-            Db.AddContract("401", "علی رضایی", endDate: Day(365));
-            Db.AddContract("402", "مریم احمدی", endDate: Day(365), statuss: "غیرفعال");
-            Db.AddContract("403", "حسن کریمی", endDate: Day(10));
-            Db.AddContract("404", "زهرا نوری", endDate: Day(365), paymentMethod: "قسطی", numberInstallments: "2", numberInstallmentsPaid: "0", dateOne: Day(-5), dateTwo: Day(85), dateThree: "0000/00/00", dateFour: "0000/00/00");
+            Db.AddContract("401", "علی رضایی", endDate: Db.Day(365));
+            Db.AddContract("402", "مریم احمدی", endDate: Db.Day(365), statuss: "غیرفعال");
+            Db.AddContract("403", "حسن کریمی", endDate: Db.Day(10));
+            Db.AddContract("404", "زهرا نوری", endDate: Db.Day(365), paymentMethod: "قسطی", numberInstallments: "2", numberInstallmentsPaid: "0", dateOne: Db.Day(-5), dateTwo: Db.Day(85), dateThree: "0000/00/00", dateFour: "0000/00/00");
             Ui.Answering(() => form = Ui.Open(new FrmHealthSelfControl())); // its one-time conversion message
         }
 
